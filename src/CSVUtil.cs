@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Text;
 using System.IO;
-using WinHTMLEditorControl;
 using Microsoft.VisualBasic.FileIO;
 
 namespace WebBrowser

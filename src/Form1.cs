@@ -3,6 +3,8 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using System.Diagnostics;
+using System.Runtime.InteropServices;
+using System.Text.RegularExpressions;
 using WebBrowserUtil;
 using System.Security.AccessControl;
 using ICSharpCode.SharpZipLib.Zip;
@@ -11,6 +13,373 @@ namespace WebBrowser
 {
     public partial class Form1 : Form
     {
+        [DllImport("user32.dll")]
+        private static extern bool IsIconic(IntPtr hWnd);
+        [DllImport("user32.dll")]
+        private static extern bool ShowWindowAsync(IntPtr hWnd, int nCmdShow);
+        [DllImport("user32.dll")]
+        private static extern bool SetForegroundWindow(IntPtr hWnd);
+
+        private Sound sound = Sound.GetInstance();                              //効果音
+        private Config config = Config.GetInstance();                           //共通設定
+        private SiteConfig siteConfig = SiteConfig.GetInstance();               //サイト設定
+        private MySite mySite = MySite.GetInstance();                           //サイト一覧
+        private ZitenDictionaryDataManager zitenManager = ZitenDictionaryDataManager.GetInstance();
+        private Emoji emoji = new Emoji();
+        private VersionForm vForm = new VersionForm();
+        // data\ beside the working folder; hp\, prev\ and param\ lie under it.
+        private string saveDir = Config.GetInstance().configPath + "data";
+        // Name of the site being edited, lower-cased as siteHashTable keys it.
+        public string DirName = "";
+        // Preset colour schemes: "name|text|link|alink|vlink|bgcolor|hr".
+        private string[] colors = {
+            "ホワイト|#000000|#0000FF|#FF0000|#800080|#FFFFFF|#C0C0C0",
+            "ブラック|#FFFFFF|#00FFFF|#FF8000|#FF80FF|#000000|#808080",
+            "ピンク|#000000|#FF0080|#FF0000|#800040|#FFE0F0|#FF80C0",
+            "ブルー|#000000|#0000FF|#FF0000|#000080|#E0F0FF|#8080FF"
+        };
+
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            if (!"0".Equals(config.window_width))
+            {
+                this.StartPosition = FormStartPosition.Manual;
+                this.Bounds = new Rectangle(int.Parse(config.window_x), int.Parse(config.window_y), int.Parse(config.window_width), int.Parse(config.window_height));
+            }
+            if (!"0".Equals(config.SplitterDistance))
+            {
+                splitContainer1.SplitterDistance = int.Parse(config.SplitterDistance);
+            }
+            for (int i = 0; i < colors.Length; i++)
+            {
+                color_cmb.Items.Add(colors[i].Split('|')[0]);
+            }
+            chk_password_mode1.Checked = "1".Equals(config.password_off);
+            ReloadData();
+        }
+
+        /// <summary>
+        /// Reads the site list and then the selected site from disk: at start and after a restore.
+        /// </summary>
+        public void ReloadData()
+        {
+            config.IsOpenEvent = false;
+            mySite.Load();
+            dataGridView1.Rows.Clear();
+            foreach (string line in mySite.siteArrayList)
+            {
+                string[] sa = line.Split('\t');
+                dataGridView1.Rows.Add(sa[0], sa[1]);
+            }
+            DirName = "";
+            if (dataGridView1.RowCount > 0)
+            {
+                dataGridView1.CurrentCell = dataGridView1.Rows[0].Cells[0];
+                DirName = dataGridView1.Rows[GetDataGridView1SelectIndex()].Cells[1].Value.ToString().ToLower();
+            }
+            LoadSite();
+            config.IsOpenEvent = true;
+        }
+
+        private void dataGridView1_SelectionChanged(object sender, EventArgs e)
+        {
+            int index = GetDataGridView1SelectIndex();
+            if (!config.IsOpenEvent || index < 0)
+            {
+                return;
+            }
+            Save();
+            DirName = dataGridView1.Rows[index].Cells[1].Value.ToString().ToLower();
+            LoadSite();
+        }
+
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            mySite.Save();
+            Save();
+            Rectangle bounds = (this.WindowState == FormWindowState.Normal) ? this.Bounds : this.RestoreBounds;
+            config.window_x = "" + bounds.X;
+            config.window_y = "" + bounds.Y;
+            config.window_width = "" + bounds.Width;
+            config.window_height = "" + bounds.Height;
+            config.SplitterDistance = "" + splitContainer1.SplitterDistance;
+            config.Save();
+        }
+
+        /// <summary>
+        /// Loads DirName's settings into the controls, then shows the preview.
+        /// </summary>
+        private void LoadSite()
+        {
+            // Load replaces the shared instance when the site has no file, so it is taken again.
+            SiteConfig.GetInstance().Load(DirName);
+            siteConfig = SiteConfig.GetInstance();
+            title_txt.Text = siteConfig.title;
+            keywords_txt.Text = siteConfig.keywords;
+            description_txt.Text = siteConfig.description;
+            copyright_txt.Text = siteConfig.copyright;
+            mailto_txt.Text = siteConfig.mailto;
+            otoiawase_txt.Text = siteConfig.otoiawase;
+            top_filename_txt.Text = siteConfig.top_filename;
+            topimage_txt.Text = siteConfig.topimage;
+            home_url_txt.Text = siteConfig.home_url;
+            SelectItem(top_align_cmb, siteConfig.top_align);
+            SelectItem(font_size_cmb, siteConfig.font_size);
+            top_txt1.Text = siteConfig.top_txt1.Replace("%%RN%%", "\r\n");
+            top_txt2.Text = siteConfig.top_txt2.Replace("%%RN%%", "\r\n");
+            top_txt3.Text = siteConfig.top_txt3.Replace("%%RN%%", "\r\n");
+            color_cmb.SelectedIndex = 0;
+            TextBox[] colorBoxes = { textBox6, textBox7, textBox8, textBox9, textBox10, textBox11, top_mark_txt_color, top_mark_bak_color };
+            Panel[] colorPanels = { panel1, panel2, panel3, panel4, panel5, panel6, panel7, panel8 };
+            string[] colorValues = { siteConfig.color_text, siteConfig.color_link, siteConfig.color_alink, siteConfig.color_vlink, siteConfig.color_bgcolor, siteConfig.color_hr, siteConfig.top_marq_txt_color, siteConfig.top_marq_bak_color };
+            for (int i = 0; i < colorBoxes.Length; i++)
+            {
+                colorBoxes[i].Text = colorValues[i];
+                try
+                {
+                    colorPanels[i].BackColor = "".Equals(colorValues[i]) ? Color.White : ColorTranslator.FromHtml(colorValues[i]);
+                }
+                catch (Exception)
+                {
+                    colorPanels[i].BackColor = Color.White;
+                }
+            }
+            SelectItem(hr_size_cmb, siteConfig.hr_size);
+            SelectItem(hr_width_cmb, siteConfig.hr_width);
+            top_marq_txt.Text = siteConfig.top_marq_txt;
+            top_marq_speed_txt.Text = siteConfig.top_marq_speed;
+            TextBox[] imageBoxes = { image1_txt, image2_txt, image3_txt, image4_txt, image5_txt, image6_txt, image7_txt, image8_txt, image9_txt, image10_txt };
+            PictureBox[] samuImages = { samuImage1, samuImage2, samuImage3, samuImage4, samuImage5, samuImage6, samuImage7, samuImage8, samuImage9, samuImage10 };
+            string[] images = { siteConfig.image1, siteConfig.image2, siteConfig.image3, siteConfig.image4, siteConfig.image5, siteConfig.image6, siteConfig.image7, siteConfig.image8, siteConfig.image9, siteConfig.image10 };
+            for (int i = 0; i < imageBoxes.Length; i++)
+            {
+                imageBoxes[i].Text = images[i];
+                samuImages[i].Image = null;
+                try
+                {
+                    if (File.Exists(images[i]))
+                    {
+                        samuImages[i].Image = Image.FromFile(images[i]);
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            }
+            adsense_txt.Text = siteConfig.adsense.Replace("%%RN%%", "\r\n");
+            cm1_txt.Text = siteConfig.cm_txt1.Replace("%%RN%%", "\r\n");
+            cm2_txt.Text = siteConfig.cm_txt2.Replace("%%RN%%", "\r\n");
+            access_txt.Text = siteConfig.access_txt1.Replace("%%RN%%", "\r\n");
+            google_analytics1_txt.Text = siteConfig.google_analytics1_txt.Replace("%%RN%%", "\r\n");
+            google_analytics2_txt.Text = siteConfig.google_analytics2_txt.Replace("%%RN%%", "\r\n");
+            rakuten_affiID_txt.Text = siteConfig.afiID;
+            rakuten_devID_txt.Text = siteConfig.devID;
+            rakuten_keyword_txt.Text = siteConfig.rakuten_keyword;
+            SelectItem(rakuten_textEncode_cmb, siteConfig.rakuten_textEncode);
+            amazon_asoID_txt.Text = siteConfig.assoID;
+            amazon_acsID_txt.Text = siteConfig.accessID;
+            amazon_sakey_txt.Text = siteConfig.secret_access_key;
+            amazon_keyword_txt.Text = siteConfig.amazon_keyword;
+            SelectItem(amazon_textEncode_cmb, siteConfig.amazon_textEncode);
+            Twitter_access_token_txt.Text = siteConfig.access_token;
+            Twitter_access_token_secret_txt.Text = siteConfig.access_token_secret;
+            TwitterMode_cmb.SelectedIndex = "1".Equals(siteConfig.TwitterMode) ? 1 : 0;
+            SelectItem(TwitterMaxDispSize_cmb, siteConfig.TwitterMaxDispSize);
+            TwitterTemplate_txt.Text = siteConfig.TwitterTemplate.Replace("%%RN%%", "\r\n");
+            TwitterTimeTemplate_txt.Text = siteConfig.TwitterTimeTemplate;
+            TwitterNoGoodWord_txt.Text = siteConfig.TwitterNoGoodWord.Replace("%%RN%%", "\r\n");
+            TwitterNoData_Msg_txt.Text = siteConfig.TwitterNoData_Msg;
+            Twitter_filename_txt.Text = siteConfig.Twitter_filename;
+            TwitterActionURL_txt.Text = siteConfig.TwitterActionURL;
+            TwitterBackURL_txt.Text = siteConfig.TwitterBackURL;
+            txt_search_btn_name.Text = siteConfig.search_btn_name;
+            SelectItem(textSize_cmb, siteConfig.text_size);
+            SelectItem(textEncode_cmb, siteConfig.text_encode);
+            Preview();
+        }
+
+        /// <summary>
+        /// Selects the item equal to value, or the first item when there is none.
+        /// </summary>
+        private void SelectItem(ComboBox comboBox, string value)
+        {
+            int index = comboBox.Items.IndexOf(value);
+            comboBox.SelectedIndex = (index < 0) ? 0 : index;
+        }
+
+        /// <summary>
+        /// Stores the controls into siteConfig and saves the site. Line breaks are kept as %%RN%%.
+        /// </summary>
+        public void Save()
+        {
+            siteConfig.title = title_txt.Text;
+            siteConfig.keywords = keywords_txt.Text;
+            siteConfig.description = description_txt.Text;
+            siteConfig.copyright = copyright_txt.Text;
+            siteConfig.mailto = mailto_txt.Text;
+            siteConfig.otoiawase = otoiawase_txt.Text;
+            siteConfig.top_filename = top_filename_txt.Text;
+            siteConfig.topimage = topimage_txt.Text;
+            siteConfig.home_url = home_url_txt.Text;
+            siteConfig.top_align = top_align_cmb.SelectedItem.ToString();
+            siteConfig.font_size = font_size_cmb.SelectedItem.ToString();
+            siteConfig.top_txt1 = top_txt1.Text.Replace("\r\n", "%%RN%%");
+            siteConfig.top_txt2 = top_txt2.Text.Replace("\r\n", "%%RN%%");
+            siteConfig.top_txt3 = top_txt3.Text.Replace("\r\n", "%%RN%%");
+            siteConfig.color_text = textBox6.Text;
+            siteConfig.color_link = textBox7.Text;
+            siteConfig.color_alink = textBox8.Text;
+            siteConfig.color_vlink = textBox9.Text;
+            siteConfig.color_bgcolor = textBox10.Text;
+            siteConfig.color_hr = textBox11.Text;
+            siteConfig.hr_size = hr_size_cmb.SelectedItem.ToString();
+            siteConfig.hr_width = hr_width_cmb.SelectedItem.ToString();
+            siteConfig.top_marq_txt = top_marq_txt.Text;
+            siteConfig.top_marq_speed = top_marq_speed_txt.Text;
+            siteConfig.top_marq_txt_color = top_mark_txt_color.Text;
+            siteConfig.top_marq_bak_color = top_mark_bak_color.Text;
+            siteConfig.image1 = image1_txt.Text;
+            siteConfig.image2 = image2_txt.Text;
+            siteConfig.image3 = image3_txt.Text;
+            siteConfig.image4 = image4_txt.Text;
+            siteConfig.image5 = image5_txt.Text;
+            siteConfig.image6 = image6_txt.Text;
+            siteConfig.image7 = image7_txt.Text;
+            siteConfig.image8 = image8_txt.Text;
+            siteConfig.image9 = image9_txt.Text;
+            siteConfig.image10 = image10_txt.Text;
+            siteConfig.adsense = adsense_txt.Text.Replace("\r\n", "%%RN%%");
+            siteConfig.cm_txt1 = cm1_txt.Text.Replace("\r\n", "%%RN%%");
+            siteConfig.cm_txt2 = cm2_txt.Text.Replace("\r\n", "%%RN%%");
+            siteConfig.access_txt1 = access_txt.Text.Replace("\r\n", "%%RN%%");
+            siteConfig.google_analytics1_txt = google_analytics1_txt.Text.Replace("\r\n", "%%RN%%");
+            siteConfig.google_analytics2_txt = google_analytics2_txt.Text.Replace("\r\n", "%%RN%%");
+            siteConfig.afiID = rakuten_affiID_txt.Text;
+            siteConfig.devID = rakuten_devID_txt.Text;
+            siteConfig.rakuten_keyword = rakuten_keyword_txt.Text;
+            siteConfig.rakuten_textEncode = rakuten_textEncode_cmb.SelectedItem.ToString();
+            siteConfig.assoID = amazon_asoID_txt.Text;
+            siteConfig.accessID = amazon_acsID_txt.Text;
+            siteConfig.secret_access_key = amazon_sakey_txt.Text;
+            siteConfig.amazon_keyword = amazon_keyword_txt.Text;
+            siteConfig.amazon_textEncode = amazon_textEncode_cmb.SelectedItem.ToString();
+            siteConfig.access_token = Twitter_access_token_txt.Text;
+            siteConfig.access_token_secret = Twitter_access_token_secret_txt.Text;
+            siteConfig.TwitterMode = "" + TwitterMode_cmb.SelectedIndex;
+            siteConfig.TwitterMaxDispSize = TwitterMaxDispSize_cmb.SelectedItem.ToString();
+            siteConfig.TwitterTemplate = TwitterTemplate_txt.Text.Replace("\r\n", "%%RN%%");
+            siteConfig.TwitterTimeTemplate = TwitterTimeTemplate_txt.Text;
+            siteConfig.TwitterNoGoodWord = TwitterNoGoodWord_txt.Text.Replace("\r\n", "%%RN%%");
+            siteConfig.TwitterNoData_Msg = TwitterNoData_Msg_txt.Text;
+            siteConfig.Twitter_filename = Twitter_filename_txt.Text;
+            siteConfig.TwitterActionURL = TwitterActionURL_txt.Text;
+            siteConfig.TwitterBackURL = TwitterBackURL_txt.Text;
+            siteConfig.search_btn_name = txt_search_btn_name.Text;
+            siteConfig.text_size = textSize_cmb.SelectedItem.ToString();
+            siteConfig.text_encode = textEncode_cmb.SelectedItem.ToString();
+            siteConfig.Save(DirName);
+        }
+
+        /// <summary>
+        /// Saves, then writes the preview page under data\\prev\\DirName and shows it.
+        /// </summary>
+        private void Preview()
+        {
+            Save();
+            CreateHtml(CreatePage(), "", siteConfig.top_filename, 0, true);
+        }
+
+        /// <summary>
+        /// Writes the published page under the publish folder (baseDir adds a subfolder).
+        /// </summary>
+        private void AllHPCreate(string baseDir)
+        {
+            CreateHtml(CreatePage(), baseDir, siteConfig.top_filename, 1, false);
+        }
+
+        /// <summary>
+        /// Expands the page template with the site's values. CreateHtml fills 広告1/広告2 and the images.
+        /// </summary>
+        private string CreatePage()
+        {
+            string page = siteConfig.htmlTemp_top.Replace("%%RN%%", "\r\n");
+            page = page.Replace("<%サイトタイトル%>", new Regex("<.*?>", RegexOptions.Singleline).Replace(siteConfig.title, ""));
+            page = page.Replace("<%タイトル%>", siteConfig.title);
+            page = page.Replace("<%keywords%>", siteConfig.keywords);
+            page = page.Replace("<%description%>", siteConfig.description);
+            page = page.Replace("<%bgcolor%>", siteConfig.color_bgcolor);
+            page = page.Replace("<%textcolor%>", siteConfig.color_text);
+            page = page.Replace("<%linkcolor%>", siteConfig.color_link);
+            page = page.Replace("<%alinkcolor%>", siteConfig.color_alink);
+            page = page.Replace("<%vlinkcolor%>", siteConfig.color_vlink);
+            bool fontSize = !"".Equals(siteConfig.font_size);
+            page = page.Replace("<%フォントサイズ開始%>", fontSize ? "<font size=\"" + siteConfig.font_size + "\">" : "");
+            page = page.Replace("<%フォントサイズ終了%>", fontSize ? "</font>" : "");
+            string align = "left";
+            if ("中央".Equals(siteConfig.top_align))
+            {
+                align = "center";
+            }
+            else if ("右寄せ".Equals(siteConfig.top_align))
+            {
+                align = "right";
+            }
+            page = page.Replace("<%配置%>", align);
+            page = page.Replace("<%アドセンス%>", "".Equals(siteConfig.adsense) ? "" : "&lt;ｱﾄﾞｾﾝｽ表示&gt;<br>\r\n" + siteConfig.adsense.Replace("%%RN%%", "\r\n"));
+            page = page.Replace("<%楽天広告%>", "".Equals(siteConfig.rakuten_keyword) ? "" : "&lt;楽天広告表示&gt;<br>");
+            page = page.Replace("<%アマゾン広告%>", "".Equals(siteConfig.amazon_keyword) ? "" : "&lt;アマゾン広告表示&gt;<br>");
+            string marquee = "";
+            if (!"".Equals(siteConfig.top_marq_txt))
+            {
+                marquee = "<marquee scrolldelay=\"" + siteConfig.top_marq_speed + "\"";
+                if (!"".Equals(siteConfig.top_marq_bak_color))
+                {
+                    marquee += " bgcolor=\"" + siteConfig.top_marq_bak_color + "\"";
+                }
+                marquee += ">";
+                if (!"".Equals(siteConfig.top_marq_txt_color))
+                {
+                    marquee += "<font color=\"" + siteConfig.top_marq_txt_color + "\">" + siteConfig.top_marq_txt + "</font>";
+                }
+                else
+                {
+                    marquee += siteConfig.top_marq_txt;
+                }
+                marquee += "</marquee>";
+            }
+            page = page.Replace("<%マーキー%>", marquee);
+            string[] topimage = siteConfig.topimage.Split('\\', '/');
+            page = page.Replace("<%トップ画像%>", "".Equals(siteConfig.topimage) ? "" : "<img src=\"image/" + topimage[topimage.Length - 1] + "\" border=\"0\"><br>");
+            string hr = "<hr";
+            if (!"".Equals(siteConfig.color_hr))
+            {
+                hr += " color=\"" + siteConfig.color_hr + "\"";
+            }
+            if (!"指定しない".Equals(siteConfig.hr_size))
+            {
+                hr += " size=\"" + siteConfig.hr_size + "\"";
+            }
+            if (!"指定しない".Equals(siteConfig.hr_width))
+            {
+                hr += " width=\"" + siteConfig.hr_width + "\"";
+            }
+            page = page.Replace("<%罫線%>", hr + ">");
+            page = page.Replace("<%お問合せ%>", "".Equals(siteConfig.mailto) ? "" : "<a href=\"mailto:" + siteConfig.mailto + "\">" + siteConfig.otoiawase + "</a>");
+            page = page.Replace("<%コピーライト%>", siteConfig.copyright);
+            page = page.Replace("<%フリーテキスト(上段)%>", GetHTMLConvert(siteConfig.top_txt1.Replace("%%RN%%", "\r\n")));
+            page = page.Replace("<%フリーテキスト(中段)%>", GetHTMLConvert(siteConfig.top_txt2.Replace("%%RN%%", "\r\n")));
+            page = page.Replace("<%フリーテキスト(下段)%>", GetHTMLConvert(siteConfig.top_txt3.Replace("%%RN%%", "\r\n")));
+            // The registration form is not offered in the free version (button40 refuses it too).
+            page = page.Replace("<%Twitter登録フォーム%>", "1".Equals(config.free_version) ? "" : GetTwitterForm());
+            page = page.Replace("<%Twitter表示%>", GetTwitterScript());
+            return page;
+        }
+
 
         private void button51_Click(object sender, EventArgs e)
         {
@@ -973,55 +1342,62 @@ namespace WebBrowser
             else
             {
                 sound.Play(1);
-
-                // Empty fields fall back in a chain. The top file defaults to index.php, and an
-                // empty back URL uses the top file. The Twitter file defaults to tw.php, and an
-                // empty action URL uses the Twitter file. These defaults are only used to build
-                // this markup. The text boxes themselves are not changed, except for the button
-                // caption.
-                string topFile = top_filename_txt.Text;
-                if ("".Equals(topFile))
-                {
-                    topFile = "index.php";
-                }
-                string backUrl = TwitterBackURL_txt.Text;
-                if ("".Equals(backUrl))
-                {
-                    backUrl = topFile;
-                }
-                string twitterFile = Twitter_filename_txt.Text;
-                if ("".Equals(twitterFile))
-                {
-                    twitterFile = "tw.php";
-                }
-                string actionUrl = TwitterActionURL_txt.Text;
-                if ("".Equals(actionUrl))
-                {
-                    actionUrl = twitterFile;
-                }
-
                 MessageBox.Show("＊注意＊\r\n\r\n表示するＨＴＭＬタグを登録フォームを表示したいホームページにコピペしてください。\r\n\r\n※ＨＴＭＬタグですので、ＰＨＰの環境は必要ありません。", "確認");
-                string result = "";
-                // An empty button caption is written back to the text box as "登録", so the default
-                // persists after the markup is shown.
-                if ("".Equals(this.txt_search_btn_name.Text))
-                {
-                    this.txt_search_btn_name.Text = "登録";
-                }
-
-                // The tag attributes are written without quotes. An action URL, a back URL or a
-                // button caption that contains a space or ">" breaks the generated form markup.
-                result += "<form action=" + actionUrl + " method=post>" + "\r\n";
-                // The maxlength of 140 is fixed in the markup. Only the visible size comes from
-                // the combo box, and SelectedItem must not be null here.
-                result +="<input type=text name=txt maxlength=140 size=" + textSize_cmb.SelectedItem.ToString() + ">" + "\r\n";
-                result +="<input type=hidden name=back value=" + backUrl + ">" + "\r\n";
-                result +="<input type=hidden name=encode value=" + textEncode_cmb.SelectedItem.ToString() + ">" + "\r\n";
-                result +="<input type=submit value=" + this.txt_search_btn_name.Text + ">" + "\r\n";
-                result += "</form>" + "\r\n";
-                damy_textBox1.Text = result;
+                damy_textBox1.Text = GetTwitterForm();
                 TE2(damy_textBox1);
             }
+        }
+
+        /// <summary>
+        /// Builds the registration form markup shown by button40 and put in <%Twitter登録フォーム%>.
+        /// </summary>
+        private string GetTwitterForm()
+        {
+            // Empty fields fall back in a chain. The top file defaults to index.php, and an
+            // empty back URL uses the top file. The Twitter file defaults to tw.php, and an
+            // empty action URL uses the Twitter file. These defaults are only used to build
+            // this markup. The text boxes themselves are not changed, except for the button
+            // caption.
+            string topFile = top_filename_txt.Text;
+            if ("".Equals(topFile))
+            {
+                topFile = "index.php";
+            }
+            string backUrl = TwitterBackURL_txt.Text;
+            if ("".Equals(backUrl))
+            {
+                backUrl = topFile;
+            }
+            string twitterFile = Twitter_filename_txt.Text;
+            if ("".Equals(twitterFile))
+            {
+                twitterFile = "tw.php";
+            }
+            string actionUrl = TwitterActionURL_txt.Text;
+            if ("".Equals(actionUrl))
+            {
+                actionUrl = twitterFile;
+            }
+
+            string result = "";
+            // An empty button caption is written back to the text box as "登録", so the default
+            // persists after the markup is shown.
+            if ("".Equals(this.txt_search_btn_name.Text))
+            {
+                this.txt_search_btn_name.Text = "登録";
+            }
+
+            // The tag attributes are written without quotes. An action URL, a back URL or a
+            // button caption that contains a space or ">" breaks the generated form markup.
+            result += "<form action=" + actionUrl + " method=post>" + "\r\n";
+            // The maxlength of 140 is fixed in the markup. Only the visible size comes from
+            // the combo box, and SelectedItem must not be null here.
+            result +="<input type=text name=txt maxlength=140 size=" + textSize_cmb.SelectedItem.ToString() + ">" + "\r\n";
+            result +="<input type=hidden name=back value=" + backUrl + ">" + "\r\n";
+            result +="<input type=hidden name=encode value=" + textEncode_cmb.SelectedItem.ToString() + ">" + "\r\n";
+            result +="<input type=submit value=" + this.txt_search_btn_name.Text + ">" + "\r\n";
+            result += "</form>" + "\r\n";
+            return result;
         }
 
         private void button60_Click(object sender, EventArgs e)
@@ -1036,59 +1412,7 @@ namespace WebBrowser
             {
                 sound.Play(1);
                 MessageBox.Show("※注意※\r\n\r\n表示するＰＨＰコードをTwitterを表示したいホームページにコピペしてください。\r\n\r\n\r\n※ＰＨＰコードのためＰＨＰ5が使える環境が必要です。", "確認");
-                string result = "";
-                // An empty template is written back to the text box with a default that has no
-                // image line, before it is read. The reset button writes a different default that
-                // does include <%画像%>.
-                if ("".Equals(TwitterTemplate_txt.Text))
-                {
-                    TwitterTemplate_txt.Text = "<%内容%>\r\n<%時間%>\r\n<hr>";
-                }
-                string msg = TwitterTemplate_txt.Text;
-                if ("".Equals(TwitterTimeTemplate_txt.Text))
-                {
-                    TwitterTimeTemplate_txt.Text = "m月d日 H時i分s秒";
-                }
-                string timeMsg = TwitterTimeTemplate_txt.Text;
-
-                // The order of these replacements matters. Line breaks are turned into literal \r
-                // and \n escape sequences first, with a <br> before each \r. That way the template
-                // becomes a single line inside a double-quoted PHP string before the placeholders
-                // are expanded. If the placeholders were expanded first, any newline inside the
-                // time format would be escaped as well.
-                msg = msg.Replace("\r", "<br>\\r");
-                msg = msg.Replace("\n", "\\n");
-                // Each placeholder closes the surrounding PHP double-quoted string, concatenates a
-                // PHP variable with "." and reopens the string. For example, "<%内容%>" becomes
-                // ".$msg." so that the template "A<%内容%>B" reads "A".$msg."B" in PHP.
-                msg = msg.Replace("<%画像%>", "<img src=\\\"\".$img.\"\\\">");
-                msg = msg.Replace("<%名前%>", "\".$name.\"");
-                msg = msg.Replace("<%内容%>", "\".$msg.\"");
-                // The time template is inserted inside a PHP double-quoted date() format string.
-                // It is therefore read with PHP date() format letters, so "m月d日 H時i分s秒" yields
-                // month, day, hour, minute and second. A double quote typed into the time template
-                // ends the PHP string early.
-                msg = msg.Replace("<%時間%>", "\".date( \"" + timeMsg + "\", strtotime($date)).\"");
-
-
-                // Index 0 selects the own-timeline variant, which receives the free_version flag.
-                // Any other index selects the other-data variant, which receives the no-data
-                // message instead. That message box is only enabled when the index is not 0.
-                if (TwitterMode_cmb.SelectedIndex == 0)
-                {
-                    // SelectedItem is dereferenced directly on both combo boxes, so nothing may be
-                    // selected in either one when this runs. A null selection throws
-                    // NullReferenceException here, and nothing catches it.
-                    result += new ScriptCode().Twitter_Mydata(Twitter_access_token_txt.Text, Twitter_access_token_secret_txt.Text
-                                            , textEncode_cmb.SelectedItem.ToString(), TwitterMaxDispSize_cmb.SelectedItem.ToString()
-                                            , msg,config.free_version);
-                }
-                else
-                {
-                    result += new ScriptCode().Twitter_Otherdata(Twitter_access_token_txt.Text, Twitter_access_token_secret_txt.Text
-                                            , textEncode_cmb.SelectedItem.ToString(), TwitterMaxDispSize_cmb.SelectedItem.ToString()
-                                            , msg, TwitterNoData_Msg_txt.Text);
-                }
+                string result = GetTwitterScript();
                 // The generated PHP header embeds the consumer key and secret from config plus the
                 // access token and token secret typed into the form, as double-quoted PHP string
                 // literals. A value containing a double quote, a dollar sign or a backslash ends
@@ -1109,6 +1433,68 @@ namespace WebBrowser
 
                 TE2(damy_textBox1);
             }
+        }
+
+        /// <summary>
+        /// Builds the Twitter display PHP shown by button60 and put in <%Twitter表示%>, without
+        /// the header that makes $to.
+        /// </summary>
+        private string GetTwitterScript()
+        {
+            string result = "";
+            // An empty template is written back to the text box with a default that has no
+            // image line, before it is read. The reset button writes a different default that
+            // does include <%画像%>.
+            if ("".Equals(TwitterTemplate_txt.Text))
+            {
+                TwitterTemplate_txt.Text = "<%内容%>\r\n<%時間%>\r\n<hr>";
+            }
+            string msg = TwitterTemplate_txt.Text;
+            if ("".Equals(TwitterTimeTemplate_txt.Text))
+            {
+                TwitterTimeTemplate_txt.Text = "m月d日 H時i分s秒";
+            }
+            string timeMsg = TwitterTimeTemplate_txt.Text;
+
+            // The order of these replacements matters. Line breaks are turned into literal \r
+            // and \n escape sequences first, with a <br> before each \r. That way the template
+            // becomes a single line inside a double-quoted PHP string before the placeholders
+            // are expanded. If the placeholders were expanded first, any newline inside the
+            // time format would be escaped as well.
+            msg = msg.Replace("\r", "<br>\\r");
+            msg = msg.Replace("\n", "\\n");
+            // Each placeholder closes the surrounding PHP double-quoted string, concatenates a
+            // PHP variable with "." and reopens the string. For example, "<%内容%>" becomes
+            // ".$msg." so that the template "A<%内容%>B" reads "A".$msg."B" in PHP.
+            msg = msg.Replace("<%画像%>", "<img src=\\\"\".$img.\"\\\">");
+            msg = msg.Replace("<%名前%>", "\".$name.\"");
+            msg = msg.Replace("<%内容%>", "\".$msg.\"");
+            // The time template is inserted inside a PHP double-quoted date() format string.
+            // It is therefore read with PHP date() format letters, so "m月d日 H時i分s秒" yields
+            // month, day, hour, minute and second. A double quote typed into the time template
+            // ends the PHP string early.
+            msg = msg.Replace("<%時間%>", "\".date( \"" + timeMsg + "\", strtotime($date)).\"");
+
+
+            // Index 0 selects the own-timeline variant, which receives the free_version flag.
+            // Any other index selects the other-data variant, which receives the no-data
+            // message instead. That message box is only enabled when the index is not 0.
+            if (TwitterMode_cmb.SelectedIndex == 0)
+            {
+                // SelectedItem is dereferenced directly on both combo boxes, so nothing may be
+                // selected in either one when this runs. A null selection throws
+                // NullReferenceException here, and nothing catches it.
+                result += new ScriptCode().Twitter_Mydata(Twitter_access_token_txt.Text, Twitter_access_token_secret_txt.Text
+                                        , textEncode_cmb.SelectedItem.ToString(), TwitterMaxDispSize_cmb.SelectedItem.ToString()
+                                        , msg,config.free_version);
+            }
+            else
+            {
+                result += new ScriptCode().Twitter_Otherdata(Twitter_access_token_txt.Text, Twitter_access_token_secret_txt.Text
+                                        , textEncode_cmb.SelectedItem.ToString(), TwitterMaxDispSize_cmb.SelectedItem.ToString()
+                                        , msg, TwitterNoData_Msg_txt.Text);
+            }
+            return result;
         }
 
         private void top_filename_txt_TextChanged(object sender, EventArgs e)
@@ -1136,6 +1522,7 @@ namespace WebBrowser
         {
             // Toggling the checkbox saves the whole config immediately rather than waiting for a
             // later save.
+            config.password_off = chk_password_mode1.Checked ? "1" : "0";
             config.Save();
         }
 

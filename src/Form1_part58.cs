@@ -142,7 +142,7 @@ catch (Exception)
 }
 string[] array = this.topimage_txt.Text.Split(new char[]
 {
-'\\'
+'\\', '/'
 });
 string text8 = array[array.Length - 1];
 if (File.Exists(text7 + "\\" + text8))
@@ -347,7 +347,7 @@ catch (Exception)
 }
 string[] array2 = this.topimage_txt.Text.Split(new char[]
 {
-'\\'
+'\\', '/'
 });
 string text16 = array2[array2.Length - 1];
 if (File.Exists(text15 + "\\" + text16))
@@ -369,7 +369,7 @@ Regex regex = new Regex("<.*?>", RegexOptions.Singleline);
 text = regex.Replace(text, "");
 string[] array = textBox.Text.Split(new char[]
 {
-'\\'
+'\\', '/'
 });
 string str2 = array[array.Length - 1];
 string text2 = "";
@@ -481,7 +481,7 @@ catch (Exception)
 }
 string[] array = textBox.Text.Split(new char[]
 {
-'\\'
+'\\', '/'
 });
 string text2 = array[array.Length - 1];
 if (File.Exists(text + "\\" + text2))
@@ -888,7 +888,7 @@ try
 {
 string[] array = openFileDialog.FileName.Split(new char[]
 {
-'\\'
+'\\', '/'
 });
 string text2 = "";
 // Rebuilds the folder part of the path with a trailing backslash. For example, C:\pics\a.png gives

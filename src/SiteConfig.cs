@@ -284,6 +284,8 @@ namespace WebBrowser
 
 		//トップページファイル名
 		public string top_filename = "index.php";
+		//トップ画像
+		public string topimage = "";
 
 		//「未完了のみを表示列」を表示するかどうか。
 		//(小説・投稿掲示板用）
@@ -463,6 +465,8 @@ namespace WebBrowser
 				// false means an existing plain-text file is overwritten, not appended to. Code
 				// page 932 must be the same one Load reads with.
 				sw = new System.IO.StreamWriter( PATH +@"\param\" + DirName + "_config.ini", false, System.Text.Encoding.GetEncoding(932));
+				// Load splits on CR, so lines end in CRLF on every platform (Mono's default is LF).
+				sw.NewLine = "\r\n";
 
 				//プロパティ分保存
 				sw.WriteLine("loginname_off=" + this.loginname_off);
@@ -584,6 +588,7 @@ namespace WebBrowser
 				
 				sw.WriteLine("temp_mode=" + this.temp_mode);
 				sw.WriteLine("top_filename=" + this.top_filename);
+				sw.WriteLine("topimage=" + this.topimage);
 				sw.WriteLine("createDir_flg=" + this.createDir_flg);
 				
 				sw.WriteLine("ftpKind=" + this.ftpKind);
@@ -903,6 +908,8 @@ namespace WebBrowser
 							}else if( data[0].Equals("image10") ){ this.image10 = data[1];
 							//トップページファイル名
 							}else if( data[0].Equals("top_filename") ){ this.top_filename = data[1];
+							//トップ画像
+							}else if( data[0].Equals("topimage") ){ this.topimage = this.GetValue(data);
 							//未完了のみを表示列を表示するかどうか。(小説・投稿掲示板用）
 							}else if( data[0].Equals("createDir_flg") ){ this.createDir_flg = data[1];
 
@@ -1060,6 +1067,8 @@ namespace WebBrowser
 			image10 = "";
 			//トップページファイル名
 			top_filename = "index.php";
+			//トップ画像
+			topimage = "";
 			//未完了のみを表示列を表示するかどうか。(小説・投稿掲示板用）
 			createDir_flg = "0";
 

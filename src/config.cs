@@ -381,6 +381,8 @@ namespace WebBrowser
                 // Code page 932 is Shift_JIS, and Load reads with the same code page. Passing
                 // false overwrites any earlier plain file instead of appending to it.
                 StreamWriter sw = new StreamWriter(path + "\\config.ini", false, System.Text.Encoding.GetEncoding(932));
+                // Load splits on CR, so lines end in CRLF on every platform (Mono's default is LF).
+                sw.NewLine = "\r\n";
                 // Load matches keys by exact, case-sensitive name, so a key renamed here must be
                 // renamed there too. Line order does not matter when reading. A value containing a
                 // carriage return splits into two lines on reading. A value containing "="

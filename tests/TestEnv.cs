@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -24,6 +27,35 @@ namespace WebBrowser.Tests
 
         public static void Init()
         {
+        }
+
+        /// <summary>
+        /// Answers every modal dialog (MessageBox, ShowDialog) shortly after it opens with the
+        /// given result, noting "type:active control" of each in seen. Stop the timer after use.
+        /// </summary>
+        public static Timer AnswerDialogs(DialogResult result, List<string> seen)
+        {
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
+                {
+                    if (f.Modal)
+                    {
+                        seen.Add(f.GetType().Name + ":" + (f.ActiveControl == null ? "" : f.ActiveControl.Name));
+                        f.DialogResult = result;
+                    }
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>A private field of the form, such as one of its controls.</summary>
+        public static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
         }
 
         /// <summary>data\ under the working folder, as Config.configPath + "data" names it.</summary>

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -16,9 +17,13 @@ namespace WebBrowser.Tests
             config = Config.GetInstance();
         }
 
-        /// <summary>Registers the sites in site.ini (as the program reads it) and gives each a title.</summary>
+        /// <summary>Starts from an empty data folder, registers the sites in site.ini (as the program reads it) and gives each a title.</summary>
         private static void WriteSites(params string[] names)
         {
+            if (Directory.Exists(TestEnv.Data))
+            {
+                Directory.Delete(TestEnv.Data, true);
+            }
             Directory.CreateDirectory(TestEnv.Data);
             string plain = Path.Combine(TestEnv.Data, "site.ini");
             StringBuilder sb = new StringBuilder();
@@ -111,7 +116,7 @@ namespace WebBrowser.Tests
             Form1 f = Open();
             Box(f, "title_txt").Text = "<b>My page</b>";
             Box(f, "textBox10").Text = "#FFE0F0";
-            Box(f, "top_txt1").Text = "hello\r\n<%image1%>";
+            Box(f, "top_txt1").Text = "hello\r\n<%image1%><a href=\"tw.php\">tw</a>";
             Box(f, "image1_txt").Text = image;
             Box(f, "topimage_txt").Text = image;
             Box(f, "top_marq_txt").Text = "news";
@@ -122,6 +127,7 @@ namespace WebBrowser.Tests
             Assert.Contains("<b>My page</b>", page);
             Assert.Contains("bgcolor=\"#FFE0F0\"", page);
             Assert.Contains("hello<br>\r\n<img src=\"image/pic.png\" border=\"0\"", page);
+            Assert.Contains("<a href=\"tw.html\">", page);
             Assert.Contains("<marquee scrolldelay=\"100\"><font color=\"#FF0000\">news</font></marquee>", page);
             Assert.Contains("<img src=\"image/pic.png\" border=\"0\"><br>", page);
             Assert.DoesNotContain("<%", page);
@@ -134,6 +140,9 @@ namespace WebBrowser.Tests
         {
             WriteSites("SiteA");
             string hp = Path.Combine(TestEnv.Data, "hp", "sitea");
+            Directory.CreateDirectory(hp);
+            File.WriteAllText(Path.Combine(hp, "old.html"), "");
+            File.WriteAllText(Path.Combine(hp, "google1.html"), "");
             Form1 f = Open();
             Box(f, "adsense_txt").Text = "<script>ad</script>";
             Click(f, "button1");
@@ -143,6 +152,8 @@ namespace WebBrowser.Tests
             Assert.Contains("<script>ad</script>", page);
             Assert.DoesNotContain("ｱﾄﾞｾﾝｽ表示", page);
             Assert.True(File.Exists(Path.Combine(hp, "emoji.txt")));
+            Assert.False(File.Exists(Path.Combine(hp, "old.html")));
+            Assert.True(File.Exists(Path.Combine(hp, "google1.html")));
             config.htmlcreate_flg = "1";
             try
             {
@@ -213,6 +224,68 @@ namespace WebBrowser.Tests
                 System.Threading.Thread.Sleep(100);
             }
             Assert.True(File.Exists(Path.Combine(TestEnv.Dir, "started")));
+            f.Close();
+        }
+        [Fact]
+        public void FreeTextGetsBrExceptAfterListAndTableLines()
+        {
+            Form1 f = new Form1();
+            string html = (string)typeof(Form1).GetMethod("GetHTMLConvert", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(f, new object[] { "<table>\r\n<tr><td>1</td></tr>\r\n</table>\r\ntext\r\nend" });
+            Assert.Equal("<table>\r\n<tr><td>1</td></tr>\r\n</table>\r\ntext<br>\r\nend", html);
+        }
+
+        [Fact]
+        public void SnippetsGoToTheirPlaces()
+        {
+            WriteSites("SiteA");
+            Form1 f = Open();
+            Box(f, "access_txt").Text = "<img src=a.gif>";
+            Box(f, "google_analytics1_txt").Text = "<!--ga1-->";
+            Box(f, "google_analytics2_txt").Text = "<!--ga2-->";
+            Box(f, "cm1_txt").Text = "<!--cm1-->";
+            Click(f, "button3");
+            string page = Read(Path.Combine(TestEnv.Data, "prev", "sitea", "index.html"));
+            Assert.StartsWith("<!--ga1-->\r\n<html>", page);
+            Assert.EndsWith("<img border=0 src=a.gif>\r\n<!--ga2-->\r\n</body>\r\n</html>\r\n", page);
+            Assert.InRange(page.IndexOf("<!--cm1-->"), page.IndexOf("<body"), page.IndexOf("<hr"));
+            f.Close();
+        }
+
+        [Fact]
+        public void PagesInSubfoldersReachTheImageFolder()
+        {
+            WriteSites("SiteA");
+            string image = Path.Combine(TestEnv.Dir, "pic.png");
+            File.WriteAllBytes(image, new byte[] { 1, 2, 3 });
+            Form1 f = Open();
+            Box(f, "top_txt1").Text = "<%image1%>";
+            Box(f, "image1_txt").Text = image;
+            f.Save();
+            typeof(Form1).GetMethod("AllHPCreate", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { "a\\b" });
+            Assert.Contains("<img src=\"../../image/pic.png\"", Read(Path.Combine(TestEnv.Data, "hp", "sitea", "a", "b", "index.php")));
+            f.Close();
+        }
+
+        [Fact]
+        public void CleanupKeepsRegisteredSitesAndI()
+        {
+            WriteSites("SiteA");
+            Form1 f = Open();
+            foreach (string dir in new string[] { "hp/sitea", "hp/i", "hp/old", "prev/old" })
+            {
+                Directory.CreateDirectory(Path.Combine(TestEnv.Data, dir));
+            }
+            File.WriteAllText(Path.Combine(TestEnv.Data, "param", "old_config.ini.enc"), "");
+            Timer timer = TestEnv.AnswerDialogs(DialogResult.Yes, new List<string>());
+            TestEnv.Field<ToolStripMenuItem>(f, "パラメータファイルフォルダ掃除ToolStripMenuItem").PerformClick();
+            timer.Stop();
+            Assert.True(Directory.Exists(Path.Combine(TestEnv.Data, "hp", "sitea")));
+            Assert.True(Directory.Exists(Path.Combine(TestEnv.Data, "hp", "i")));
+            Assert.False(Directory.Exists(Path.Combine(TestEnv.Data, "hp", "old")));
+            Assert.False(Directory.Exists(Path.Combine(TestEnv.Data, "prev", "old")));
+            Assert.False(File.Exists(Path.Combine(TestEnv.Data, "param", "old_config.ini.enc")));
+            Assert.True(File.Exists(Path.Combine(TestEnv.Data, "param", "sitea_config.ini.enc")));
             f.Close();
         }
     }

@@ -107,6 +107,8 @@ namespace WebBrowser
                         // Quoted fields are handled by the parser, so values written above with
                         // quotes, commas or line breaks come back as single fields.
                         parser.SetDelimiters(",");
+                        // Edge spaces that CSVWrite quoted are kept, not trimmed.
+                        parser.TrimWhiteSpace = false;
 
                         //末尾まで繰り返す
                         while (!parser.EndOfData)

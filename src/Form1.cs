@@ -204,6 +204,14 @@ namespace WebBrowser
         }
 
         /// <summary>
+        /// Stores line breaks as %%RN%% (Mono's text box types a bare LF for Enter).
+        /// </summary>
+        private string ToRN(string text)
+        {
+            return text.Replace("\r\n", "\n").Replace("\n", "%%RN%%");
+        }
+
+        /// <summary>
         /// Selects the item equal to value, or the first item when there is none.
         /// </summary>
         private void SelectItem(ComboBox comboBox, string value)
@@ -228,9 +236,9 @@ namespace WebBrowser
             siteConfig.home_url = home_url_txt.Text;
             siteConfig.top_align = top_align_cmb.SelectedItem.ToString();
             siteConfig.font_size = font_size_cmb.SelectedItem.ToString();
-            siteConfig.top_txt1 = top_txt1.Text.Replace("\r\n", "%%RN%%");
-            siteConfig.top_txt2 = top_txt2.Text.Replace("\r\n", "%%RN%%");
-            siteConfig.top_txt3 = top_txt3.Text.Replace("\r\n", "%%RN%%");
+            siteConfig.top_txt1 = ToRN(top_txt1.Text);
+            siteConfig.top_txt2 = ToRN(top_txt2.Text);
+            siteConfig.top_txt3 = ToRN(top_txt3.Text);
             siteConfig.color_text = textBox6.Text;
             siteConfig.color_link = textBox7.Text;
             siteConfig.color_alink = textBox8.Text;
@@ -253,12 +261,12 @@ namespace WebBrowser
             siteConfig.image8 = image8_txt.Text;
             siteConfig.image9 = image9_txt.Text;
             siteConfig.image10 = image10_txt.Text;
-            siteConfig.adsense = adsense_txt.Text.Replace("\r\n", "%%RN%%");
-            siteConfig.cm_txt1 = cm1_txt.Text.Replace("\r\n", "%%RN%%");
-            siteConfig.cm_txt2 = cm2_txt.Text.Replace("\r\n", "%%RN%%");
-            siteConfig.access_txt1 = access_txt.Text.Replace("\r\n", "%%RN%%");
-            siteConfig.google_analytics1_txt = google_analytics1_txt.Text.Replace("\r\n", "%%RN%%");
-            siteConfig.google_analytics2_txt = google_analytics2_txt.Text.Replace("\r\n", "%%RN%%");
+            siteConfig.adsense = ToRN(adsense_txt.Text);
+            siteConfig.cm_txt1 = ToRN(cm1_txt.Text);
+            siteConfig.cm_txt2 = ToRN(cm2_txt.Text);
+            siteConfig.access_txt1 = ToRN(access_txt.Text);
+            siteConfig.google_analytics1_txt = ToRN(google_analytics1_txt.Text);
+            siteConfig.google_analytics2_txt = ToRN(google_analytics2_txt.Text);
             siteConfig.afiID = rakuten_affiID_txt.Text;
             siteConfig.devID = rakuten_devID_txt.Text;
             siteConfig.rakuten_keyword = rakuten_keyword_txt.Text;
@@ -272,9 +280,9 @@ namespace WebBrowser
             siteConfig.access_token_secret = Twitter_access_token_secret_txt.Text;
             siteConfig.TwitterMode = "" + TwitterMode_cmb.SelectedIndex;
             siteConfig.TwitterMaxDispSize = TwitterMaxDispSize_cmb.SelectedItem.ToString();
-            siteConfig.TwitterTemplate = TwitterTemplate_txt.Text.Replace("\r\n", "%%RN%%");
+            siteConfig.TwitterTemplate = ToRN(TwitterTemplate_txt.Text);
             siteConfig.TwitterTimeTemplate = TwitterTimeTemplate_txt.Text;
-            siteConfig.TwitterNoGoodWord = TwitterNoGoodWord_txt.Text.Replace("\r\n", "%%RN%%");
+            siteConfig.TwitterNoGoodWord = ToRN(TwitterNoGoodWord_txt.Text);
             siteConfig.TwitterNoData_Msg = TwitterNoData_Msg_txt.Text;
             siteConfig.Twitter_filename = Twitter_filename_txt.Text;
             siteConfig.TwitterActionURL = TwitterActionURL_txt.Text;

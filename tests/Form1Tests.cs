@@ -70,7 +70,7 @@ namespace WebBrowser.Tests
             Assert.Equal("sitea", f.DirName);
             Assert.Equal("SiteA title", Box(f, "title_txt").Text);
             Box(f, "title_txt").Text = "edited";
-            Box(f, "top_txt1").Text = "line1\r\nline2";
+            Box(f, "top_txt1").Text = "line1\nline2";
             f.Close();
             f = Open();
             Assert.Equal("edited", Box(f, "title_txt").Text);

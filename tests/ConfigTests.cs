@@ -1,0 +1,85 @@
+using System.IO;
+using Xunit;
+
+namespace WebBrowser.Tests
+{
+    public class ConfigTests
+    {
+        public ConfigTests()
+        {
+            TestEnv.Init();
+        }
+
+        [Fact]
+        public void SaveThenReloadKeepsValuesThroughTheEncryptedFile()
+        {
+            // Keys no other code reads, so the shared settings file stays harmless for other tests.
+            Config config = Config.GetInstance();
+            config.homeurl = "http://example.jp/";
+            config.adsense = "<script src=\"x?id=1&k=2\"></script>";
+            config.Save();
+            Assert.True(File.Exists(Path.Combine(TestEnv.Data, "config.ini.enc")));
+            Assert.False(File.Exists(Path.Combine(TestEnv.Data, "config.ini")));
+
+            config.homeurl = config.adsense = "";
+            config.Reload();
+
+            Assert.Equal("http://example.jp/", config.homeurl);
+            Assert.Equal("<script src=\"x?id=1&k=2\"></script>", config.adsense);
+            Assert.Equal("1", config.free_version);
+        }
+    }
+
+    public class SiteConfigTests
+    {
+        public SiteConfigTests()
+        {
+            TestEnv.Init();
+        }
+
+        [Fact]
+        public void SaveThenLoadKeepsValuesAndStoresLineBreaksAsRN()
+        {
+            SiteConfig site = SiteConfig.GetInstance();
+            site.title = "ﾃｽﾄのサイト";
+            site.top_txt1 = "<a href=\"?p=1\">次</a>";
+            site.image1 = "pic.gif";
+            site.htmlTemp_top = "<html>\r\n<body>\r\n</html>\r\n";
+            site.Save("rt");
+            Assert.True(File.Exists(Path.Combine(TestEnv.Data, "param", "rt_config.ini.enc")));
+            Assert.False(File.Exists(Path.Combine(TestEnv.Data, "param", "rt_config.ini")));
+
+            site.title = site.top_txt1 = site.image1 = "";
+            site.Load("rt");
+            site = SiteConfig.GetInstance();
+
+            Assert.Equal("ﾃｽﾄのサイト", site.title);
+            Assert.Equal("<a href=\"?p=1\">次</a>", site.top_txt1);
+            Assert.Equal("pic.gif", site.image1);
+            // The form CreateHtml and the main window turn back into CRLF.
+            Assert.Equal("<html>%%RN%%<body>%%RN%%</html>%%RN%%", site.htmlTemp_top);
+        }
+
+        [Fact]
+        public void LoadOfASiteWithoutFileReplacesTheSharedInstance()
+        {
+            SiteConfig before = SiteConfig.GetInstance();
+            before.title = "old";
+            before.Load("nosuchsite");
+            SiteConfig after = SiteConfig.GetInstance();
+            Assert.NotSame(before, after);
+            Assert.Equal("ﾎﾑﾍﾟﾀｲﾄﾙ", after.title);
+        }
+
+        [Fact]
+        public void IsReplaceOKRefusesKeyNamesAndMarkupCharacters()
+        {
+            SiteConfig site = SiteConfig.GetInstance();
+            foreach (string s in new[] { "title", "txt", "=", "<%", ">" })
+            {
+                Assert.False(site.IsReplaceOK(s), s);
+            }
+            Assert.True(site.IsReplaceOK("ねこ"));
+        }
+    }
+}

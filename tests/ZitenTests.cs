@@ -1,0 +1,35 @@
+using System.IO;
+using Xunit;
+
+namespace WebBrowser.Tests
+{
+    public class ZitenTests
+    {
+        public ZitenTests()
+        {
+            TestEnv.Init();
+        }
+
+        private static DictionaryData Entry(string bef, string aft)
+        {
+            DictionaryData d = new DictionaryData();
+            d.SetBefString(bef);
+            d.SetAftString(aft);
+            return d;
+        }
+
+        [Fact]
+        public void TranslateReplacesLongestFirstOnceAndPicksOneAlternative()
+        {
+            string baseDir = Path.Combine(TestEnv.Dir, "ziten") + "\\";
+            ZitenDictionaryDataManager manager = ZitenDictionaryDataManager.GetInstance();
+            manager.SetStoryDataArray(baseDir, "test", "d1", new[] {
+                Entry("ab", "X"), Entry("abc", "Y"), Entry("Y", "Z"), Entry("k", "p$q") });
+            Assert.True(File.Exists(Path.Combine(TestEnv.Dir, "ziten", "data", "dic", "d1.csv")));
+
+            string result = manager.translate(baseDir, "d1", "abc ab Y k");
+
+            Assert.Contains(result, new[] { "Y X Z p", "Y X Z q" });
+        }
+    }
+}

@@ -48,7 +48,6 @@ namespace WebBrowser
         {
             if (!"0".Equals(config.window_width))
             {
-                this.StartPosition = FormStartPosition.Manual;
                 this.Bounds = new Rectangle(int.Parse(config.window_x), int.Parse(config.window_y), int.Parse(config.window_width), int.Parse(config.window_height));
             }
             if (!"0".Equals(config.SplitterDistance))

@@ -484,12 +484,13 @@ namespace WebBrowser
             this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainer1.Location = new System.Drawing.Point(0, 24);
             this.splitContainer1.Name = "splitContainer1";
-            this.splitContainer1.Panel1.Controls.Add(this.tabControl1);
+            this.splitContainer1.Orientation = System.Windows.Forms.Orientation.Horizontal;
             this.splitContainer1.Panel1.Controls.Add(this.dataGridView1);
             this.splitContainer1.Panel2.Controls.Add(this.webBrowser1);
             this.splitContainer1.Panel2.Controls.Add(this.panel9);
+            this.splitContainer1.Panel2.Controls.Add(this.tabControl1);
             this.splitContainer1.Size = new System.Drawing.Size(1184, 737);
-            this.splitContainer1.SplitterDistance = 530;
+            this.splitContainer1.SplitterDistance = 150;
             this.splitContainer1.TabIndex = 1;
             // 
             // dataGridView1
@@ -500,14 +501,14 @@ namespace WebBrowser
             this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.Column1,
             this.Column2});
-            this.dataGridView1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.dataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridView1.Location = new System.Drawing.Point(0, 0);
             this.dataGridView1.MultiSelect = false;
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.ReadOnly = true;
             this.dataGridView1.RowHeadersVisible = false;
             this.dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dataGridView1.Size = new System.Drawing.Size(530, 110);
+            this.dataGridView1.Size = new System.Drawing.Size(1184, 150);
             this.dataGridView1.TabIndex = 0;
             this.dataGridView1.SelectionChanged += new System.EventHandler(this.dataGridView1_SelectionChanged);
             // 
@@ -532,11 +533,11 @@ namespace WebBrowser
             this.tabControl1.Controls.Add(this.tabPage3);
             this.tabControl1.Controls.Add(this.tabPage4);
             this.tabControl1.Controls.Add(this.tabPage5);
-            this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabControl1.Location = new System.Drawing.Point(0, 110);
+            this.tabControl1.Dock = System.Windows.Forms.DockStyle.Left;
+            this.tabControl1.Location = new System.Drawing.Point(0, 0);
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.SelectedIndex = 0;
-            this.tabControl1.Size = new System.Drawing.Size(530, 627);
+            this.tabControl1.Size = new System.Drawing.Size(530, 583);
             this.tabControl1.TabIndex = 1;
             // 
             // tabPage1
@@ -571,7 +572,7 @@ namespace WebBrowser
             this.tabPage1.Location = new System.Drawing.Point(4, 22);
             this.tabPage1.Name = "tabPage1";
             this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage1.Size = new System.Drawing.Size(522, 601);
+            this.tabPage1.Size = new System.Drawing.Size(522, 557);
             this.tabPage1.TabIndex = 0;
             this.tabPage1.Text = "基本設定";
             this.tabPage1.UseVisualStyleBackColor = true;
@@ -636,7 +637,7 @@ namespace WebBrowser
             this.tabPage2.Location = new System.Drawing.Point(4, 22);
             this.tabPage2.Name = "tabPage2";
             this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage2.Size = new System.Drawing.Size(522, 601);
+            this.tabPage2.Size = new System.Drawing.Size(522, 557);
             this.tabPage2.TabIndex = 1;
             this.tabPage2.Text = "デザイン";
             this.tabPage2.UseVisualStyleBackColor = true;
@@ -697,7 +698,7 @@ namespace WebBrowser
             this.tabPage3.Location = new System.Drawing.Point(4, 22);
             this.tabPage3.Name = "tabPage3";
             this.tabPage3.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage3.Size = new System.Drawing.Size(522, 601);
+            this.tabPage3.Size = new System.Drawing.Size(522, 557);
             this.tabPage3.TabIndex = 2;
             this.tabPage3.Text = "画像";
             this.tabPage3.UseVisualStyleBackColor = true;
@@ -750,7 +751,7 @@ namespace WebBrowser
             this.tabPage4.Location = new System.Drawing.Point(4, 22);
             this.tabPage4.Name = "tabPage4";
             this.tabPage4.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage4.Size = new System.Drawing.Size(522, 601);
+            this.tabPage4.Size = new System.Drawing.Size(522, 557);
             this.tabPage4.TabIndex = 3;
             this.tabPage4.Text = "広告・解析";
             this.tabPage4.UseVisualStyleBackColor = true;
@@ -796,7 +797,7 @@ namespace WebBrowser
             this.tabPage5.Location = new System.Drawing.Point(4, 22);
             this.tabPage5.Name = "tabPage5";
             this.tabPage5.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage5.Size = new System.Drawing.Size(522, 601);
+            this.tabPage5.Size = new System.Drawing.Size(522, 557);
             this.tabPage5.TabIndex = 4;
             this.tabPage5.Text = "Twitter";
             this.tabPage5.UseVisualStyleBackColor = true;
@@ -809,18 +810,18 @@ namespace WebBrowser
             this.panel9.Controls.Add(this.button1);
             this.panel9.Controls.Add(this.btn_top);
             this.panel9.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panel9.Location = new System.Drawing.Point(0, 0);
+            this.panel9.Location = new System.Drawing.Point(530, 0);
             this.panel9.Name = "panel9";
-            this.panel9.Size = new System.Drawing.Size(650, 36);
+            this.panel9.Size = new System.Drawing.Size(654, 36);
             this.panel9.TabIndex = 0;
             // 
             // webBrowser1
             // 
             this.webBrowser1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.webBrowser1.Location = new System.Drawing.Point(0, 36);
+            this.webBrowser1.Location = new System.Drawing.Point(530, 36);
             this.webBrowser1.MinimumSize = new System.Drawing.Size(20, 20);
             this.webBrowser1.Name = "webBrowser1";
-            this.webBrowser1.Size = new System.Drawing.Size(650, 701);
+            this.webBrowser1.Size = new System.Drawing.Size(654, 547);
             this.webBrowser1.TabIndex = 1;
             // 
             // label1

@@ -71,10 +71,12 @@ namespace WebBrowser.Tests
             Assert.Equal("SiteA title", Box(f, "title_txt").Text);
             Box(f, "title_txt").Text = "edited";
             Box(f, "top_txt1").Text = "line1\nline2";
+            TestEnv.Field<SplitContainer>(f, "splitContainer1").SplitterDistance = 200;
             f.Close();
             f = Open();
             Assert.Equal("edited", Box(f, "title_txt").Text);
             Assert.Equal("line1\r\nline2", Box(f, "top_txt1").Text);
+            Assert.Equal(200, TestEnv.Field<SplitContainer>(f, "splitContainer1").SplitterDistance);
             f.Close();
         }
 

@@ -39,17 +39,7 @@ namespace WebBrowser
             this.textBox1.SelectionStart = 0;
             this.textBox1.SelectionLength = 0;
             this.ActiveControl = this.textBox1;
-            // Use the last bounds, or centre on the screen.
-            if (!"0".Equals(config.edit_window_width) && !"0".Equals(config.edit_window_height))
-            {
-                this.StartPosition = FormStartPosition.Manual;
-                this.Bounds = new Rectangle(int.Parse(config.edit_window_x), int.Parse(config.edit_window_y),
-                    int.Parse(config.edit_window_width), int.Parse(config.edit_window_height));
-            }
-            else
-            {
-                this.StartPosition = FormStartPosition.CenterScreen;
-            }
+            RestoreBounds(this);
             ShowPreview();
         }
 
@@ -96,12 +86,39 @@ namespace WebBrowser
         /// </summary>
         private void EditForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (this.WindowState == FormWindowState.Normal)
+            StoreBounds(this);
+        }
+
+        /// <summary>
+        /// 前回の位置と大きさで開く(なければ画面の中央):EditForm と EditForm2 で共通
+        /// </summary>
+        internal static void RestoreBounds(Form form)
+        {
+            Config config = Config.GetInstance();
+            if (!"0".Equals(config.edit_window_width) && !"0".Equals(config.edit_window_height))
             {
-                config.edit_window_x = this.Left.ToString();
-                config.edit_window_y = this.Top.ToString();
-                config.edit_window_width = this.Width.ToString();
-                config.edit_window_height = this.Height.ToString();
+                form.StartPosition = FormStartPosition.Manual;
+                form.Bounds = new Rectangle(int.Parse(config.edit_window_x), int.Parse(config.edit_window_y),
+                    int.Parse(config.edit_window_width), int.Parse(config.edit_window_height));
+            }
+            else
+            {
+                form.StartPosition = FormStartPosition.CenterScreen;
+            }
+        }
+
+        /// <summary>
+        /// 閉じるときの位置と大きさを保存する:EditForm と EditForm2 で共通
+        /// </summary>
+        internal static void StoreBounds(Form form)
+        {
+            Config config = Config.GetInstance();
+            if (form.WindowState == FormWindowState.Normal)
+            {
+                config.edit_window_x = form.Left.ToString();
+                config.edit_window_y = form.Top.ToString();
+                config.edit_window_width = form.Width.ToString();
+                config.edit_window_height = form.Height.ToString();
                 config.Save();
             }
         }

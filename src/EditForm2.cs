@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace WebBrowser
@@ -9,8 +8,6 @@ namespace WebBrowser
     /// </summary>
     public partial class EditForm2 : Form
     {
-        Config config = Config.GetInstance();
-
         Sound sound = Sound.GetInstance();                               //効果音
 
         /// <summary>
@@ -33,17 +30,7 @@ namespace WebBrowser
             this.textBox1.Text = text;
             this.textBox1.SelectionStart = 0;
             this.textBox1.SelectionLength = 0;
-            // Use the last bounds, or centre on the screen.
-            if (!"0".Equals(config.edit_window_width) && !"0".Equals(config.edit_window_height))
-            {
-                this.StartPosition = FormStartPosition.Manual;
-                this.Bounds = new Rectangle(int.Parse(config.edit_window_x), int.Parse(config.edit_window_y),
-                    int.Parse(config.edit_window_width), int.Parse(config.edit_window_height));
-            }
-            else
-            {
-                this.StartPosition = FormStartPosition.CenterScreen;
-            }
+            EditForm.RestoreBounds(this);
         }
 
         /// <summary>
@@ -61,14 +48,7 @@ namespace WebBrowser
         /// </summary>
         private void EditForm2_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (this.WindowState == FormWindowState.Normal)
-            {
-                config.edit_window_x = this.Left.ToString();
-                config.edit_window_y = this.Top.ToString();
-                config.edit_window_width = this.Width.ToString();
-                config.edit_window_height = this.Height.ToString();
-                config.Save();
-            }
+            EditForm.StoreBounds(this);
         }
     }
 }

@@ -39,7 +39,7 @@ namespace WebBrowser
             this.textBox1.SelectionStart = 0;
             this.textBox1.SelectionLength = 0;
             this.ActiveControl = this.textBox1;
-            RestoreBounds(this);
+            RestoreEditWindowBounds(this);
             ShowPreview();
         }
 
@@ -86,13 +86,13 @@ namespace WebBrowser
         /// </summary>
         private void EditForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            StoreBounds(this);
+            StoreEditWindowBounds(this);
         }
 
         /// <summary>
         /// 前回の位置と大きさで開く(なければ画面の中央):EditForm と EditForm2 で共通
         /// </summary>
-        internal static void RestoreBounds(Form form)
+        internal static void RestoreEditWindowBounds(Form form)
         {
             Config config = Config.GetInstance();
             if (!"0".Equals(config.edit_window_width) && !"0".Equals(config.edit_window_height))
@@ -110,7 +110,7 @@ namespace WebBrowser
         /// <summary>
         /// 閉じるときの位置と大きさを保存する:EditForm と EditForm2 で共通
         /// </summary>
-        internal static void StoreBounds(Form form)
+        internal static void StoreEditWindowBounds(Form form)
         {
             Config config = Config.GetInstance();
             if (form.WindowState == FormWindowState.Normal)

@@ -30,7 +30,7 @@ namespace WebBrowser
             this.textBox1.Text = text;
             this.textBox1.SelectionStart = 0;
             this.textBox1.SelectionLength = 0;
-            EditForm.RestoreBounds(this);
+            EditForm.RestoreEditWindowBounds(this);
         }
 
         /// <summary>
@@ -48,7 +48,7 @@ namespace WebBrowser
         /// </summary>
         private void EditForm2_FormClosing(object sender, FormClosingEventArgs e)
         {
-            EditForm.StoreBounds(this);
+            EditForm.StoreEditWindowBounds(this);
         }
     }
 }

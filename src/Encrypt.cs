@@ -23,11 +23,18 @@ namespace WebBrowser
 
             string newFileName = fileName + ".enc";
             FileStream encStream = new FileStream(newFileName, FileMode.Create, FileAccess.Write);
-            ICryptoTransform transform = desProvider.CreateEncryptor();
-            CryptoStream encryptStream = new CryptoStream(encStream, transform, CryptoStreamMode.Write);
-            encryptStream.Write(bytData, 0, bytData.Length);
-            encryptStream.Close();
-            encStream.Close();
+            try
+            {
+                ICryptoTransform transform = desProvider.CreateEncryptor();
+                CryptoStream encryptStream = new CryptoStream(encStream, transform, CryptoStreamMode.Write);
+                encryptStream.Write(bytData, 0, bytData.Length);
+                encryptStream.Close();
+            }
+            finally
+            {
+                // A failed write still releases the file.
+                encStream.Close();
+            }
         }
 
         // 複合化
@@ -40,8 +47,7 @@ namespace WebBrowser
 
             FileStream encStream = null;
             CryptoStream decryptStream = null;
-            StreamWriter sw = null;
-            StreamReader sr = null;
+            FileStream outStream = null;
             try
             {
                 encStream = new FileStream(fileName, FileMode.Open, FileAccess.Read);
@@ -58,27 +64,16 @@ namespace WebBrowser
                     newFileName = fileName + ".dec";
                 }
 
-                sw = new StreamWriter(newFileName, false, System.Text.Encoding.GetEncoding("sjis"));
-                sr = new StreamReader(decryptStream, System.Text.Encoding.GetEncoding("sjis"));
-
-                sw.Write(sr.ReadToEnd());
-                sw.Flush();
-            }
-            catch (Exception)
-            {
+                // The bytes are written as they come, so any file reads back unchanged. A wrong
+                // key or a read error reaches the caller.
+                outStream = new FileStream(newFileName, FileMode.Create, FileAccess.Write);
+                decryptStream.CopyTo(outStream);
             }
             finally
             {
                 try
                 {
-                    sr.Close();
-                }
-                catch (Exception)
-                {
-                }
-                try
-                {
-                    sw.Close();
+                    outStream.Close();
                 }
                 catch (Exception)
                 {

@@ -432,7 +432,7 @@ namespace WebBrowser
 		private string GetValue(string[] data){
 			// Load splits every line on '=', so a value that contains '=' arrives in pieces. This
 			// joins everything after the key back together with "=". For example "homeurl=a?x=1"
-			// splits into ["homeurl","a?x=1"], and "k=a=b" splits into ["k","a","b"], which gives
+			// splits into ["homeurl","a?x","1"], and "k=a=b" splits into ["k","a","b"], which gives
 			// back "a=b". The caller only calls this when there are two or more parts, so data[1]
 			// always exists.
 			string value ="";
@@ -708,7 +708,7 @@ namespace WebBrowser
 							}else if( data[0].Equals("aImageMode") ){ this.aImageMode = this.GetValue(data);
 
 							//「未選択状態」にするかどうか
-							}else if( data[0].Equals("IsCommet") ){ this.IsComment = this.GetValue(data);
+							}else if( data[0].Equals("IsComment") ){ this.IsComment = this.GetValue(data);
 
 							//キャリア判別
 							//0:PC 1:携帯 2:PDA
@@ -721,7 +721,7 @@ namespace WebBrowser
 							}else if( data[0].Equals("assoID") ){ this.assoID = this.GetValue(data);
 
 							//Secret Access Key
-							}else if( data[0].Equals("secret_access_key") ){ this.secret_access_key = data[1];
+							}else if( data[0].Equals("secret_access_key") ){ this.secret_access_key = this.GetValue(data);
 							
 							//携帯プレゼントの日付表示
 							}else if( data[0].Equals("DateStr") ){ this.DateStr = this.GetValue(data);
@@ -908,6 +908,8 @@ namespace WebBrowser
 							}else if( data[0].Equals("image10") ){ this.image10 = data[1];
 							//トップページファイル名
 							}else if( data[0].Equals("top_filename") ){ this.top_filename = data[1];
+							//一時的にモードを保存
+							}else if( data[0].Equals("temp_mode") ){ this.temp_mode = this.GetValue(data);
 							//トップ画像
 							}else if( data[0].Equals("topimage") ){ this.topimage = this.GetValue(data);
 							//未完了のみを表示列を表示するかどうか。(小説・投稿掲示板用）
@@ -920,7 +922,7 @@ namespace WebBrowser
 							//FTPユーザ ID
 							}else if( data[0].Equals("ftpUser") ){ this.ftpUser = data[1];
 							//FTPパスワード
-							}else if( data[0].Equals("ftpPassword") ){ this.ftpPassword = data[1];
+							}else if( data[0].Equals("ftpPassword") ){ this.ftpPassword = this.GetValue(data);
 							//FTP保存先ディレクトリ
 							}else if( data[0].Equals("ftpDir") ){ this.ftpDir = data[1];
 							//FTP ftpPassive
@@ -928,7 +930,7 @@ namespace WebBrowser
 							//FTP ftpFTPES
 							}else if( data[0].Equals("ftpFTPES") ){ this.ftpFTPES = data[1];
 							//HTTP URL
-							}else if( data[0].Equals("httpUrl") ){ this.httpUrl = data[1];
+							}else if( data[0].Equals("httpUrl") ){ this.httpUrl = this.GetValue(data);
 							//FTPパスワードを記録しない
 							}else if( data[0].Equals("ftppassword_off") ){ this.ftppassword_off = data[1];
 							//Amazon用のテキストエンコード
@@ -1112,17 +1114,19 @@ namespace WebBrowser
 
 		////////////////暗号化されているファイルを書き換える////////////////////
 		public void Replace(string DirName, string str1, string str2){
+			// The same folder that Save writes and Load reads.
+			string PATH = config2.configPath+"data";
 
 			//暗号ファイルがあったら書き換える
-			if(System.IO.File.Exists("param\\" + DirName + "_config.ini.enc")){
+			if(System.IO.File.Exists(PATH + @"\param\" + DirName + "_config.ini.enc")){
 
 				//暗号ファイルを解凍する
-				Encrypt.DecryptFile("param\\" + DirName + "_config.ini.enc", "ENCRYPTION_KEY_PLACEHOLDER");
+				Encrypt.DecryptFile(PATH + @"\param\" + DirName + "_config.ini.enc", "ENCRYPTION_KEY_PLACEHOLDER");
 				
 				
 				//file読み込み
 				System.IO.StreamReader sr=null;
-				sr = new System.IO.StreamReader("param\\" + DirName + "_config.ini", System.Text.Encoding.GetEncoding(932));
+				sr = new System.IO.StreamReader(PATH + @"\param\" + DirName + "_config.ini", System.Text.Encoding.GetEncoding(932));
 
 				string list = sr.ReadToEnd();
 				sr.Close();
@@ -1133,7 +1137,7 @@ namespace WebBrowser
 
 				//file書き込み
 				System.IO.StreamWriter sw=null;
-				sw = new System.IO.StreamWriter("param\\" + DirName + "_config.ini", false, System.Text.Encoding.GetEncoding(932));
+				sw = new System.IO.StreamWriter(PATH + @"\param\" + DirName + "_config.ini", false, System.Text.Encoding.GetEncoding(932));
 
 				// WriteLine adds one more line break at the end of the text each time. Load drops
 				// the resulting empty line because it has no '='.
@@ -1144,9 +1148,9 @@ namespace WebBrowser
 				//ファイルを置き換えてもプロパティには反映しない
 
 				//暗号ファイルを作り直す
-				Encrypt.EncryptFile("param\\" + DirName + "_config.ini", "ENCRYPTION_KEY_PLACEHOLDER");
+				Encrypt.EncryptFile(PATH + @"\param\" + DirName + "_config.ini", "ENCRYPTION_KEY_PLACEHOLDER");
 				//解凍ファイルを削除する
-				System.IO.File.Delete("param\\" + DirName + "_config.ini");
+				System.IO.File.Delete(PATH + @"\param\" + DirName + "_config.ini");
 				
 			}else{
 				// Without an encrypted file nothing is rewritten. The shared instance is replaced
@@ -1159,15 +1163,15 @@ namespace WebBrowser
 		//使えない文字：=<%>
 		public bool IsReplaceOK(string str){
 
-			// str is refused when it appears anywhere inside any entry of this list, including the
-			// first entry "=<%>". So "=", "<%" and any part of a key name such as "txt" return
-			// false. An empty str always returns false, because IndexOf("") is 0. A null str
-			// throws.
-			string[] RejectStrings = { "=<%>",
+			// str is refused when it appears anywhere inside any entry of this list, or when it
+			// contains any entry. So "=", "a=b", "<%", any part of a key name such as "txt" and any
+			// text holding a key name return false. An empty str always returns false, because
+			// IndexOf("") is 0. A null str throws.
+			string[] RejectStrings = { "=", "<", "%", ">",
 					//バージョン
 					"loginname_off", "password_off", "window_width", "window_height", "zwindow_width", "zwindow_height", "free_version", 
 					"homeurl", "textColor", "bgColor", "hiTextColor", "hiBgColor", "henTextColor", "henBgColor", "fontName", "ImageFormat", 
-					"app_path", "template_path", "afiID", "devID", "ImageMode", "aImageMode", "IsCommet", "Carrier", "accessID", "assoID", "secret_access_key",
+					"app_path", "template_path", "afiID", "devID", "ImageMode", "aImageMode", "IsComment", "Carrier", "accessID", "assoID", "secret_access_key",
 					"DateStr", "ClickCount", "fontSize", "threadSleep", "title", "imagedir", "info", "keywords", "description", "color_text", "color_link",	
 					"color_alink", "color_vlink", "color_bgcolor", "color_hr", "copyright", "mailto",
 
@@ -1204,10 +1208,10 @@ namespace WebBrowser
 			};
 
 
-			// Returns false at the first entry containing str, and true only when no entry
-			// contains it.
+			// Returns false at the first entry containing str or contained in it, and true only
+			// when there is none.
 			for(int Count=0; Count<RejectStrings.Length;Count++){
-				if(RejectStrings[Count].IndexOf(str)>=0){ return false; }
+				if(RejectStrings[Count].IndexOf(str)>=0 || str.IndexOf(RejectStrings[Count])>=0){ return false; }
 			}
 			return true;
 		}

@@ -226,7 +226,7 @@ namespace WebBrowser
                             }
                             else if (parts[0].Equals("homeurl"))
                             {
-                                this.homeurl = parts[1];
+                                this.homeurl = this.GetValue(parts);
                             }
                             else if (parts[0].Equals("SelectedPath"))
                             {
@@ -286,7 +286,7 @@ namespace WebBrowser
                             }
                             else if (parts[0].Equals("ftpPassword"))
                             {
-                                this.ftpPassword = parts[1];
+                                this.ftpPassword = this.GetValue(parts);
                             }
                             else if (parts[0].Equals("ftpDir"))
                             {
@@ -298,7 +298,7 @@ namespace WebBrowser
                             }
                             else if (parts[0].Equals("httpUrl"))
                             {
-                                this.httpUrl = parts[1];
+                                this.httpUrl = this.GetValue(parts);
                             }
                             else if (parts[0].Equals("errorCount"))
                             {

@@ -430,11 +430,9 @@ namespace WebBrowser
                 sw.WriteLine("password=" + this.password);
                 sw.WriteLine("google_htmlfile=" + this.google_htmlfile);
                 // Packs the multi-line template onto one line: each CR becomes the token %%RN%%
-                // and each LF is dropped, so "<url>\r\n" is written as "<url>%%RN%%". This assigns
-                // the field itself, not a local copy.
-                google_sitemap=google_sitemap.Replace("\r","%%RN%%");
-                google_sitemap = google_sitemap.Replace("\n", "");
-                sw.WriteLine("google_sitemap=" + google_sitemap);
+                // and each LF is dropped, so "<url>\r\n" is written as "<url>%%RN%%". Only the
+                // written copy is packed; the field keeps its line breaks.
+                sw.WriteLine("google_sitemap=" + google_sitemap.Replace("\r", "%%RN%%").Replace("\n", ""));
                 sw.WriteLine("SaveHPDir=" + this.SaveHPDir);
                 sw.WriteLine("htmlcreate_flg=" + this.htmlcreate_flg);
                 sw.WriteLine("imgalt_flg=" + this.imgalt_flg);
@@ -531,7 +529,7 @@ namespace WebBrowser
                             }
                             else if (sp[0].Equals("homeurl"))
                             {
-                                this.homeurl = sp[1];
+                                this.homeurl = GetValue(sp);
                             }
                             else if (sp[0].Equals("SelectedPath"))
                             {
@@ -599,7 +597,7 @@ namespace WebBrowser
                             }
                             else if (sp[0].Equals("ftpPassword"))
                             {
-				                this.ftpPassword = sp[1];
+				                this.ftpPassword = GetValue(sp);
                             }
                             else if (sp[0].Equals("ftpDir"))
                             {
@@ -615,7 +613,7 @@ namespace WebBrowser
                             }
                             else if (sp[0].Equals("httpUrl"))
                             {
-				                this.httpUrl = sp[1];
+				                this.httpUrl = GetValue(sp);
                             }
                             else if (sp[0].Equals("errorCount"))
                             {
@@ -647,7 +645,7 @@ namespace WebBrowser
                             }
                             else if (sp[0].Equals("secret_access_key"))
                             {
-                                secret_access_key = sp[1];
+                                secret_access_key = GetValue(sp);
                             }
                             else if (sp[0].Equals("adsense"))
                             {
@@ -663,7 +661,7 @@ namespace WebBrowser
                             }
                             else if (sp[0].Equals("password"))
                             {
-				                this.password = sp[1];
+				                this.password = GetValue(sp);
                             }
                             else if (sp[0].Equals("google_htmlfile"))
                             {

@@ -31,5 +31,23 @@ namespace WebBrowser.Tests
 
             Assert.Contains(result, new[] { "Y X Z p", "Y X Z q" });
         }
+
+        [Fact]
+        public void ToolSettingsKeepEqualsSignsInPasswordAndUrls()
+        {
+            string baseDir = Path.Combine(TestEnv.Dir, "zitencfg") + "\\";
+            string data = Path.Combine(TestEnv.Dir, "zitencfg", "data");
+            Directory.CreateDirectory(data);
+            File.WriteAllText(Path.Combine(data, "config.ini"), "ftpPassword=pa=ss\r\nhomeurl=http://a.example/?p=1\r\nhttpUrl=http://b.example/?q=2\r\n");
+            Encrypt.EncryptFile(Path.Combine(data, "config.ini"), "CONFIG_FILE_KEY_PLACEHOLDER");
+            File.Delete(Path.Combine(data, "config.ini"));
+
+            ZitenConfig config = ZitenConfig.GetInstance();
+            config.Load(baseDir);
+
+            Assert.Equal("pa=ss", config.ftpPassword);
+            Assert.Equal("http://a.example/?p=1", config.homeurl);
+            Assert.Equal("http://b.example/?q=2", config.httpUrl);
+        }
     }
 }

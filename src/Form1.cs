@@ -158,7 +158,12 @@ namespace WebBrowser
             for (int i = 0; i < imageBoxes.Length; i++)
             {
                 imageBoxes[i].Text = images[i];
+                Image image = samuImages[i].Image;
                 samuImages[i].Image = null;
+                if (image != null)
+                {
+                    image.Dispose();
+                }
                 try
                 {
                     if (File.Exists(images[i]))
@@ -1138,9 +1143,9 @@ namespace WebBrowser
                     }
                     MessageBox.Show("ファイル・フォルダ掃除完了", "確認");
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show(ex.Message);
                 }
             }
         }
@@ -1211,8 +1216,8 @@ namespace WebBrowser
                 ed.StartPosition = FormStartPosition.Manual;
                 ed.SetData(textBox.Text, textBox.MaxLength, DirName);
                 ed.ShowDialog(this);
-                // The form is only hidden, not disposed, and text_data is read afterwards.
-                ed.Hide();
+                // text_data is a plain field, so it is still there after Dispose.
+                ed.Dispose();
                 textBox.Text = ed.text_data;
             }
             catch (Exception)
@@ -1463,6 +1468,10 @@ namespace WebBrowser
             }
             string timeMsg = TwitterTimeTemplate_txt.Text;
 
+            // Backslashes, double quotes and dollar signs are escaped first, so the text stays
+            // plain text inside the PHP double-quoted strings.
+            msg = msg.Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("$", "\\$");
+            timeMsg = timeMsg.Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("$", "\\$");
             // The order of these replacements matters. Line breaks are turned into literal \r
             // and \n escape sequences first, with a <br> before each \r. That way the template
             // becomes a single line inside a double-quoted PHP string before the placeholders
@@ -1478,8 +1487,7 @@ namespace WebBrowser
             msg = msg.Replace("<%内容%>", "\".$msg.\"");
             // The time template is inserted inside a PHP double-quoted date() format string.
             // It is therefore read with PHP date() format letters, so "m月d日 H時i分s秒" yields
-            // month, day, hour, minute and second. A double quote typed into the time template
-            // ends the PHP string early.
+            // month, day, hour, minute and second.
             msg = msg.Replace("<%時間%>", "\".date( \"" + timeMsg + "\", strtotime($date)).\"");
 
 

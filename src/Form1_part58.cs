@@ -145,11 +145,8 @@ string[] array = this.topimage_txt.Text.Split(new char[]
 '\\', '/'
 });
 string text8 = array[array.Length - 1];
-if (File.Exists(text7 + "\\" + text8))
-{
-File.Delete(text7 + "\\" + text8);
-}
-File.Copy(this.topimage_txt.Text, text7 + "\\" + text8);
+// Read whole before writing, so a file chosen from this image folder itself is kept.
+File.WriteAllBytes(text7 + "\\" + text8, File.ReadAllBytes(this.topimage_txt.Text));
 }
 if (IsBrowse)
 {
@@ -350,11 +347,8 @@ string[] array2 = this.topimage_txt.Text.Split(new char[]
 '\\', '/'
 });
 string text16 = array2[array2.Length - 1];
-if (File.Exists(text15 + "\\" + text16))
-{
-File.Delete(text15 + "\\" + text16);
-}
-File.Copy(this.topimage_txt.Text, text15 + "\\" + text16);
+// Read whole before writing, so a file chosen from this image folder itself is kept.
+File.WriteAllBytes(text15 + "\\" + text16, File.ReadAllBytes(this.topimage_txt.Text));
 }
 }
 }
@@ -398,7 +392,7 @@ str2,
 // the title is not empty after stripping.
 if (!"".Equals(text) && "1".Equals(this.config.imgalt_flg))
 {
-newValue = newValue + " alt=\"" + text + "\"";
+newValue = newValue + " alt=\"" + text.Replace("\"", "&quot;") + "\"";
 }
 newValue += "><br>\r\n";
 if (File.Exists(textBox.Text))
@@ -484,11 +478,8 @@ string[] array = textBox.Text.Split(new char[]
 '\\', '/'
 });
 string text2 = array[array.Length - 1];
-if (File.Exists(text + "\\" + text2))
-{
-File.Delete(text + "\\" + text2);
-}
-File.Copy(textBox.Text, text + "\\" + text2);
+// Read whole before writing, so a file chosen from this image folder itself is kept.
+File.WriteAllBytes(text + "\\" + text2, File.ReadAllBytes(textBox.Text));
 }
 }
 catch (Exception)
@@ -903,8 +894,14 @@ try
 {
 if (File.Exists(textBox.Text))
 {
-// Image.FromFile keeps the file open while the thumbnail is in use.
+// Image.FromFile keeps the file open while the thumbnail is in use, so the one it replaces is
+// disposed.
+Image image = samuImage.Image;
 samuImage.Image = Image.FromFile(textBox.Text);
+if (image != null)
+{
+image.Dispose();
+}
 }
 }
 catch (Exception)

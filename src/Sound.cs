@@ -13,7 +13,6 @@ namespace WebBrowser
     {
         private static Sound sound = new Sound();
         private Thread thread;
-        private Stream stream;
         private Assembly assembly = Assembly.GetEntryAssembly();
 
         /// <summary>
@@ -49,8 +48,8 @@ namespace WebBrowser
             }
             try
             {
-                // Codes with no branch, and 202, 203 and 209, load nothing of their own, so stream
-                // keeps whatever it held from an earlier call.
+                // Codes with no branch, and 202, 203 and 209, load nothing, so nothing is played.
+                Stream stream = null;
                 if (i == 0)
                 {
                     //通常日常会話
@@ -110,8 +109,6 @@ namespace WebBrowser
                 {
                     //挨拶:朝おはよう　夜こんばんは
                     DateTime dt = DateTime.Now;  
-                    // Hour runs 0 to 23, so at hour 0 neither greeting branch matches and no new
-                    // clip is loaded.
                     int hour = dt.Hour;
                     Random rnd = new Random();
                     // Half the time the time-of-day greeting is replaced by the other clip
@@ -119,12 +116,12 @@ namespace WebBrowser
                     int rangeRnd = rnd.Next(2);
                     if (rangeRnd == 0)
                     {
-                        // Hours 1 to 12 select the morning clip; 13 to 23 select the evening clip.
+                        // Hours 1 to 12 select the morning clip; 13 to 23 and 0 select the evening clip.
                         if (hour > 0 && hour <= 12)
                         {
                             stream = assembly.GetManifestResourceStream("WebBrowser.oha.wav");
                         }
-                        else if (hour > 12 && hour <= 24)
+                        else
                         {
                             stream = assembly.GetManifestResourceStream("WebBrowser.konni.wav");
                         }
@@ -237,8 +234,8 @@ namespace WebBrowser
                     if (stream != null)
                     {
                         // Playback runs on its own thread so PlaySync does not block the caller.
-                        this.thread = new Thread(new ThreadStart(worker));
-                        this.thread.Start();
+                        this.thread = new Thread(new ParameterizedThreadStart(worker));
+                        this.thread.Start(stream);
                     }
             }
             catch (Exception)
@@ -248,13 +245,14 @@ namespace WebBrowser
         }
 
         /// <summary>
-        /// Reads the shared stream field rather than a copy, so a Play call made during playback
-        /// changes what this thread sees.
+        /// Plays the clip its Play call handed over, so a Play call made during playback starts
+        /// its own thread and neither changes nor closes this one's clip.
         /// </summary>
-        private void worker()
+        private void worker(object clip)
         {
             try
             {
+                Stream stream = (Stream)clip;
                 if (stream != null)
                 {
                     SoundPlayer sp = new SoundPlayer(stream);
@@ -262,12 +260,6 @@ namespace WebBrowser
                     sp.PlaySync();
                     sp.Dispose();
                     stream.Close();
-                    // Clearing the field makes the thread started next find null and exit at once.
-                    stream = null;
-                    // The restarted worker only repeats playback if another Play call has set
-                    // stream again in the meantime.
-                    thread = new Thread(new ThreadStart(worker));
-                    this.thread.Start();
                 }
             }
             catch (Exception)

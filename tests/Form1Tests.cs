@@ -133,7 +133,13 @@ namespace WebBrowser.Tests
             Assert.Contains("<marquee scrolldelay=\"100\"><font color=\"#FF0000\">news</font></marquee>", page);
             Assert.Contains("<img src=\"image/pic.png\" border=\"0\"><br>", page);
             Assert.DoesNotContain("<%", page);
-            Assert.True(File.Exists(Path.Combine(TestEnv.Data, "prev", "sitea", "image", "pic.png")));
+            string copied = Path.Combine(TestEnv.Data, "prev", "sitea", "image", "pic.png");
+            Assert.True(File.Exists(copied));
+            // Images chosen from the preview's own image folder stay there.
+            Box(f, "image1_txt").Text = copied;
+            Box(f, "topimage_txt").Text = copied;
+            Click(f, "button3");
+            Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(copied));
             f.Close();
         }
 
@@ -147,7 +153,11 @@ namespace WebBrowser.Tests
             File.WriteAllText(Path.Combine(hp, "google1.html"), "");
             Form1 f = Open();
             Box(f, "adsense_txt").Text = "<script>ad</script>";
+            Box(f, "TwitterTemplate_txt").Text = "<a href=\"x\">$<%内容%>\\</a>";
+            Box(f, "TwitterTimeTemplate_txt").Text = "H\"$";
             Click(f, "button1");
+            string output;
+            Assert.Equal(0, ScriptCodeTests.Php("-l " + Path.Combine(hp, "index.php"), "", out output));
             string page = Read(Path.Combine(hp, "index.php"));
             Assert.StartsWith("<?php", page);
             Assert.Contains("require_once(\"twitteroauth.php\")", page);

@@ -20,25 +20,25 @@ namespace WebBrowser
         /// <param name="arrayList">出力したいデータ</param>
         public static void CSVWrite(string FilePath, ArrayList arrayList)
         {
-            // Any exception is swallowed, so callers get no signal that the write failed.
+            // A failed write reaches the caller, and the file is closed either way.
+            System.IO.StreamWriter sr = null;
             try
             {
                 System.Text.Encoding sjisEnc = System.Text.Encoding.GetEncoding("Shift_JIS");
-                System.IO.StreamWriter sr = new System.IO.StreamWriter(FilePath, false, sjisEnc);
+                sr = new System.IO.StreamWriter(FilePath, false, sjisEnc);
 
                 // A null or empty list still creates or truncates the file to zero bytes before
                 // returning.
                 if (arrayList == null || arrayList.Count < 1)
                 {
                     sr.Write("");
-                    sr.Close();
                     return;
                 }
 
                 for (int i = 0; i < arrayList.Count; i++)
                 {
-                    // Each element must be a string array; any other type throws, is swallowed
-                    // below, and leaves a partly written file.
+                    // Each element must be a string array; any other type throws and leaves a
+                    // partly written file.
                     string[] array = (string[]) arrayList[i];
                     for (int j = 0; j < array.Length; j++)
                     {
@@ -77,11 +77,13 @@ namespace WebBrowser
                     // Every row ends with CRLF, including the last one.
                     sr.Write("\r\n");
                 }
-
-                sr.Close();
             }
-            catch (Exception)
+            finally
             {
+                if (sr != null)
+                {
+                    sr.Close();
+                }
             }
         }
 
@@ -94,38 +96,32 @@ namespace WebBrowser
         {
             ArrayList list = new ArrayList();
 
-            try
+            // A missing file is not an error; the caller simply gets an empty list. A malformed
+            // line or a read error reaches the caller.
+            if (File.Exists(FilePath) == true)
             {
-                // A missing file is not an error; the caller simply gets an empty list.
-                if (File.Exists(FilePath) == true)
+                //CSVファイルが保存されているパスを指定
+                using (TextFieldParser parser = new TextFieldParser(FilePath, System.Text.Encoding.GetEncoding("Shift_JIS")))
                 {
-                    //CSVファイルが保存されているパスを指定
-                    using (TextFieldParser parser = new TextFieldParser(FilePath, System.Text.Encoding.GetEncoding("Shift_JIS")))
+                    //区切り文字は，
+                    parser.TextFieldType = FieldType.Delimited;
+                    // Quoted fields are handled by the parser, so values written above with
+                    // quotes, commas or line breaks come back as single fields.
+                    parser.SetDelimiters(",");
+                    // Edge spaces that CSVWrite quoted are kept, not trimmed.
+                    parser.TrimWhiteSpace = false;
+
+                    //末尾まで繰り返す
+                    while (!parser.EndOfData)
                     {
-                        //区切り文字は，
-                        parser.TextFieldType = FieldType.Delimited;
-                        // Quoted fields are handled by the parser, so values written above with
-                        // quotes, commas or line breaks come back as single fields.
-                        parser.SetDelimiters(",");
-                        // Edge spaces that CSVWrite quoted are kept, not trimmed.
-                        parser.TrimWhiteSpace = false;
+                        //1行読み込む
+                        string[] row = parser.ReadFields();
 
-                        //末尾まで繰り返す
-                        while (!parser.EndOfData)
-                        {
-                            //1行読み込む
-                            string[] row = parser.ReadFields();
-
-                            list.Add(row);
-                        }
+                        list.Add(row);
                     }
                 }
             }
-            catch (Exception)
-            {
-            }
 
-            // On a parse error the rows read before the failure are still returned.
             return list;
         }
     }

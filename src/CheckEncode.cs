@@ -56,7 +56,7 @@ namespace WebBrowser {
                     c = c + 2;
                     i++;
                 }
-                else if (j - 2 > i && from == (byte)0x8e && (0xa1 <= til && til <= 0xfe) && (0xa1 <= byts[i + 2] && byts[i + 2] <= 0xfe)) {
+                else if (j - 2 > i && from == (byte)0x8f && (0xa1 <= til && til <= 0xfe) && (0xa1 <= byts[i + 2] && byts[i + 2] <= 0xfe)) {
                     c = c + 3;
                     i = i + 2;
                 }

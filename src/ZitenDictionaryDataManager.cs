@@ -83,7 +83,7 @@ namespace WebBrowser
 				MessageBox.Show(ex.Message);
 			}
 
-			// On a read error the rows gathered so far are still returned.
+			// On a read error the message is shown and no rows are returned.
 			DictionaryData[] retArray = (DictionaryData[])arlist.ToArray(typeof(DictionaryData));
 			return retArray;
 		}
@@ -147,8 +147,9 @@ namespace WebBrowser
 				
 				CSVUtil.CSVWrite(FilePath, RowList);
 			}
-			catch(Exception)
+			catch(Exception ex)
 			{
+				MessageBox.Show(ex.Message);
 			}
 		}
 
@@ -178,6 +179,8 @@ namespace WebBrowser
 			DictionaryData[] dicDataArray = GetStoryDataArray(baseDir, StoryID);
 			ZitenConfig config = ZitenConfig.GetInstance();
 			config.Load(baseDir);
+			// A failure part way gives back the text as it came, not one with placeholders left in.
+			string source = str;
 
 			try
 			{
@@ -238,8 +241,10 @@ namespace WebBrowser
 					{
 						string bef = ss[0];
 						// Placeholder index is the position in the sorted order, so the second
-						// pass must walk sArray with the same indices.
-						string aft = "%%%%@" + getXXXXX(i);
+						// pass must walk sArray with the same indices. It is one code point of
+						// plane 15, which no Shift_JIS dictionary text holds, so no shorter phrase
+						// can match inside a placeholder.
+						string aft = char.ConvertFromUtf32(0xF0000 + i);
 
 						str = str.Replace(bef, aft);
 					}
@@ -250,7 +255,7 @@ namespace WebBrowser
 					string[] ss = sArray[i].Split('\t');
 					if(ss.Length == 2)
 					{
-						string bef = "%%%%@" + getXXXXX(i);
+						string bef = char.ConvertFromUtf32(0xF0000 + i);
 						string aft = ss[1];
 
 						// 辞書データからランダムに一つ選択する。
@@ -276,7 +281,7 @@ namespace WebBrowser
 								// Occurrences are replaced one at a time from the left until no
 								// placeholder remains; the Replace on s1 only touches the one just
 								// found.
-								int p0 = str.IndexOf(bef);
+								int p0 = str.IndexOf(bef, StringComparison.Ordinal);
 								if(p0 == -1)
 								{
 									break;
@@ -293,47 +298,13 @@ namespace WebBrowser
 					}
 				}
 			}
-			catch(Exception)
+			catch(Exception ex)
 			{
+				MessageBox.Show(ex.Message);
+				str = source;
 			}
 
 			return str;
-		}
-
-		/// <summary>
-		/// Pads the index to seven digits, e.g. 42 becomes "0000042", so a placeholder never
-		/// becomes a prefix of another with more digits.
-		/// </summary>
-		private string getXXXXX(int i)
-		{
-			if(i < 10)
-			{
-				return "000000" + i;
-			}
-			else if(i < 100)
-			{
-				return "00000" + i;
-			}
-			else if(i < 1000)
-			{
-				return "0000" + i;
-			}
-			else if(i < 10000)
-			{
-				return "000" + i;
-			}
-			else if(i < 100000)
-			{
-				return "00" + i;
-			}
-			else if(i < 100000)
-			{
-				return "0" + i;
-			}
-			else
-			{
-				return "" + i;
-			}
 		}
 
 		/// <summary>

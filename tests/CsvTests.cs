@@ -29,5 +29,13 @@ namespace WebBrowser.Tests
             Assert.Equal(row, (string[])read[0]);
             Assert.Equal(new[] { "x", "y" }, (string[])read[1]);
         }
+
+        [Fact]
+        public void AFailedWriteReachesTheCaller()
+        {
+            ArrayList rows = new ArrayList();
+            rows.Add(new[] { "x" });
+            Assert.ThrowsAny<IOException>(() => CSVUtil.CSVWrite(Path.Combine(TestEnv.Dir, "nosuchfolder", "a.csv"), rows));
+        }
     }
 }

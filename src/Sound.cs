@@ -12,7 +12,6 @@ namespace WebBrowser
     public class Sound
     {
         private static Sound sound = new Sound();
-        private Thread thread;
         private Assembly assembly = Assembly.GetEntryAssembly();
 
         /// <summary>
@@ -234,8 +233,7 @@ namespace WebBrowser
                     if (stream != null)
                     {
                         // Playback runs on its own thread so PlaySync does not block the caller.
-                        this.thread = new Thread(new ParameterizedThreadStart(worker));
-                        this.thread.Start(stream);
+                        new Thread(new ParameterizedThreadStart(worker)).Start(stream);
                     }
             }
             catch (Exception)

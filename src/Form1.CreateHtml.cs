@@ -22,13 +22,13 @@ private void CreateHtml(string dataHtml, string baseDir, string fileName, int mo
 dataHtml = dataHtml.Replace("\r\n\r\n\r\n", "\r\n");
 if (mode == 0)
 {
-string text = this.saveDir + "\\prev\\" + this.DirName;
+string prevDir = this.saveDir + "\\prev\\" + this.DirName;
 if (!"".Equals(baseDir))
 {
-text = text + "\\" + baseDir;
-if (!Directory.Exists(text))
+prevDir = prevDir + "\\" + baseDir;
+if (!Directory.Exists(prevDir))
 {
-Directory.CreateDirectory(text);
+Directory.CreateDirectory(prevDir);
 }
 }
 // A preview cannot run PHP, so the file name and every ".php" link become ".html" and pages link
@@ -39,52 +39,52 @@ if (!"".Equals(this.siteConfig.access_txt1))
 {
 // The tracking snippet goes just before the last "</body>", found without regard to case. If there
 // is no such tag, or it sits at index 0, nothing is inserted.
-int num = dataHtml.ToLower().LastIndexOf("</body>");
-if (num > 0)
+int bodyIndex = dataHtml.ToLower().LastIndexOf("</body>");
+if (bodyIndex > 0)
 {
-string str = dataHtml.Substring(0, num);
-string str2 = dataHtml.Substring(num, dataHtml.Length - num);
-string text2 = this.siteConfig.access_txt1;
+string before = dataHtml.Substring(0, bodyIndex);
+string after = dataHtml.Substring(bodyIndex, dataHtml.Length - bodyIndex);
+string snippet = this.siteConfig.access_txt1;
 // Snippets are stored on one line; the "%%RN%%" marker stands for a CRLF line break.
-text2 = text2.Replace("%%RN%%", "\r\n");
-text2 = text2.Replace("<img", "<img border=0");
-dataHtml = str + text2 + "\r\n" + str2;
+snippet = snippet.Replace("%%RN%%", "\r\n");
+snippet = snippet.Replace("<img", "<img border=0");
+dataHtml = before + snippet + "\r\n" + after;
 }
 }
 if (!"".Equals(this.siteConfig.google_analytics1_txt))
 {
 // This snippet goes before the last "<html" tag. A match at index 0 is accepted here, which puts
 // the snippet first in the file.
-int num2 = dataHtml.ToLower().LastIndexOf("<html");
-if (num2 >= 0)
+int htmlIndex = dataHtml.ToLower().LastIndexOf("<html");
+if (htmlIndex >= 0)
 {
-string str3 = dataHtml.Substring(0, num2);
-string str4 = dataHtml.Substring(num2, dataHtml.Length - num2);
-string text3 = this.siteConfig.google_analytics1_txt;
-text3 = text3.Replace("%%RN%%", "\r\n");
-dataHtml = str3 + text3 + "\r\n" + str4;
+string before = dataHtml.Substring(0, htmlIndex);
+string after = dataHtml.Substring(htmlIndex, dataHtml.Length - htmlIndex);
+string snippet = this.siteConfig.google_analytics1_txt;
+snippet = snippet.Replace("%%RN%%", "\r\n");
+dataHtml = before + snippet + "\r\n" + after;
 }
 }
 if (!"".Equals(this.siteConfig.google_analytics2_txt))
 {
-int num3 = dataHtml.ToLower().LastIndexOf("</body>");
-if (num3 > 0)
+int bodyIndex = dataHtml.ToLower().LastIndexOf("</body>");
+if (bodyIndex > 0)
 {
-string str5 = dataHtml.Substring(0, num3);
-string str6 = dataHtml.Substring(num3, dataHtml.Length - num3);
-string text4 = this.siteConfig.google_analytics2_txt;
-text4 = text4.Replace("%%RN%%", "\r\n");
-dataHtml = str5 + text4 + "\r\n" + str6;
+string before = dataHtml.Substring(0, bodyIndex);
+string after = dataHtml.Substring(bodyIndex, dataHtml.Length - bodyIndex);
+string snippet = this.siteConfig.google_analytics2_txt;
+snippet = snippet.Replace("%%RN%%", "\r\n");
+dataHtml = before + snippet + "\r\n" + after;
 }
 }
 // Ad snippets replace every occurrence of their placeholder. A placeholder that is absent simply
 // produces no ad.
-string text5 = this.siteConfig.cm_txt1;
-text5 = text5.Replace("%%RN%%", "\r\n");
-string text6 = this.siteConfig.cm_txt2;
-text6 = text6.Replace("%%RN%%", "\r\n");
-dataHtml = dataHtml.Replace("<%広告1%>", text5);
-dataHtml = dataHtml.Replace("<%広告2%>", text6);
+string ad1 = this.siteConfig.cm_txt1;
+ad1 = ad1.Replace("%%RN%%", "\r\n");
+string ad2 = this.siteConfig.cm_txt2;
+ad2 = ad2.Replace("%%RN%%", "\r\n");
+dataHtml = dataHtml.Replace("<%広告1%>", ad1);
+dataHtml = dataHtml.Replace("<%広告2%>", ad2);
 // Image tags must be expanded after the ad snippets are inserted. A snippet that contains
 // "<%imageN%>" then also gets the image, or loses the tag when no image is set.
 dataHtml = this.ConvertImage(mode, dataHtml, "<%image1%>", this.image1_txt, baseDir);
@@ -97,9 +97,9 @@ dataHtml = this.ConvertImage(mode, dataHtml, "<%image7%>", this.image7_txt, base
 dataHtml = this.ConvertImage(mode, dataHtml, "<%image8%>", this.image8_txt, baseDir);
 dataHtml = this.ConvertImage(mode, dataHtml, "<%image9%>", this.image9_txt, baseDir);
 dataHtml = this.ConvertImage(mode, dataHtml, "<%image10%>", this.image10_txt, baseDir);
-if (!Directory.Exists(text))
+if (!Directory.Exists(prevDir))
 {
-Directory.CreateDirectory(text);
+Directory.CreateDirectory(prevDir);
 }
 try
 {
@@ -110,7 +110,7 @@ if (!"".Equals(this.config.GaibuPath10) && File.Exists(this.config.GaibuPath10) 
 string directoryName = Path.GetDirectoryName(this.config.GaibuPath10);
 dataHtml = this.zitenManager.translate(directoryName + "\\", this.config.ZitenID, dataHtml);
 }
-StreamWriter streamWriter = new StreamWriter(text + "\\" + fileName, false, Encoding.GetEncoding(932));
+StreamWriter streamWriter = new StreamWriter(prevDir + "\\" + fileName, false, Encoding.GetEncoding(932));
 streamWriter.Write(dataHtml);
 streamWriter.Close();
 }
@@ -123,34 +123,34 @@ MessageBox.Show(ex.Message);
 // page.
 if (!"".Equals(this.topimage_txt.Text) && File.Exists(this.topimage_txt.Text))
 {
-string text7 = this.saveDir + "\\prev\\" + this.DirName + "\\image";
-if (!Directory.Exists(text7))
+string imageDir = this.saveDir + "\\prev\\" + this.DirName + "\\image";
+if (!Directory.Exists(imageDir))
 {
-Directory.CreateDirectory(text7);
+Directory.CreateDirectory(imageDir);
 }
 try
 {
-if (!File.Exists(text7 + "\\index.html"))
+if (!File.Exists(imageDir + "\\index.html"))
 {
-StreamWriter streamWriter2 = new StreamWriter(text7 + "\\index.html", false, Encoding.GetEncoding(932));
-streamWriter2.Write(" ");
-streamWriter2.Close();
+StreamWriter streamWriter = new StreamWriter(imageDir + "\\index.html", false, Encoding.GetEncoding(932));
+streamWriter.Write(" ");
+streamWriter.Close();
 }
 }
 catch (Exception)
 {
 }
-string[] array = this.topimage_txt.Text.Split(new char[]
+string[] pathParts = this.topimage_txt.Text.Split(new char[]
 {
 '\\', '/'
 });
-string text8 = array[array.Length - 1];
+string imageName = pathParts[pathParts.Length - 1];
 // Read whole before writing, so a file chosen from this image folder itself is kept.
-File.WriteAllBytes(text7 + "\\" + text8, File.ReadAllBytes(this.topimage_txt.Text));
+File.WriteAllBytes(imageDir + "\\" + imageName, File.ReadAllBytes(this.topimage_txt.Text));
 }
 if (IsBrowse)
 {
-this.webBrowser1.Navigate(text + "\\" + fileName);
+this.webBrowser1.Navigate(prevDir + "\\" + fileName);
 return;
 }
 }
@@ -170,22 +170,22 @@ dataHtml = dataHtml.Replace("<div align=center><font color=red>&lt;ﾊﾟｿｺ�
 dataHtml = dataHtml.Replace("&lt;ﾊﾟｿｺﾝ非表示&gt;", "");
 dataHtml = dataHtml.Replace("<div align=center><font color=red>&lt;ﾊﾟｽﾜｰﾄﾞﾁｪｯｸ&gt;</font></div><br>", "");
 dataHtml = dataHtml.Replace("&lt;ﾊﾟｽﾜｰﾄﾞﾁｪｯｸ&gt;", "");
-string text9 = this.saveDir + "\\hp\\" + this.DirName;
+string hpDir = this.saveDir + "\\hp\\" + this.DirName;
 if (!this.config.SaveHPDir.Equals(""))
 {
-text9 = this.config.SaveHPDir + "\\" + this.DirName;
+hpDir = this.config.SaveHPDir + "\\" + this.DirName;
 }
 if (!"".Equals(baseDir))
 {
-text9 = text9 + "\\" + baseDir;
-if (!Directory.Exists(text9))
+hpDir = hpDir + "\\" + baseDir;
+if (!Directory.Exists(hpDir))
 {
-Directory.CreateDirectory(text9);
+Directory.CreateDirectory(hpDir);
 }
 }
-if (!Directory.Exists(text9))
+if (!Directory.Exists(hpDir))
 {
-Directory.CreateDirectory(text9);
+Directory.CreateDirectory(hpDir);
 }
 // When htmlcreate_flg is "1", the site is published as plain HTML and all ".php" names are
 // rewritten as in preview.
@@ -210,10 +210,10 @@ if (fileName.IndexOf(".php") > 0)
 {
 try
 {
-StreamWriter streamWriter3 = new StreamWriter(text9 + "\\emoji.txt", false, Encoding.GetEncoding(932));
-streamWriter3.Write(this.emoji.GetEmojiTxt());
-streamWriter3.Close();
-DirectoryInfo directoryInfo = new DirectoryInfo(text9);
+StreamWriter emojiWriter = new StreamWriter(hpDir + "\\emoji.txt", false, Encoding.GetEncoding(932));
+emojiWriter.Write(this.emoji.GetEmojiTxt());
+emojiWriter.Close();
+DirectoryInfo directoryInfo = new DirectoryInfo(hpDir);
 FileInfo[] files = directoryInfo.GetFiles();
 for (int i = 0; i < files.Length; i++)
 {
@@ -233,14 +233,14 @@ else if ("index.html".Equals(fileName))
 {
 try
 {
-DirectoryInfo directoryInfo2 = new DirectoryInfo(text9);
-FileInfo[] files2 = directoryInfo2.GetFiles();
-for (int j = 0; j < files2.Length; j++)
+DirectoryInfo directoryInfo = new DirectoryInfo(hpDir);
+FileInfo[] files = directoryInfo.GetFiles();
+for (int j = 0; j < files.Length; j++)
 {
-FileInfo fileInfo2 = files2[j];
-if (fileInfo2.Name.IndexOf(".php") > 0 || fileInfo2.Name.IndexOf("emoji.txt") >= 0)
+FileInfo fileInfo = files[j];
+if (fileInfo.Name.IndexOf(".php") > 0 || fileInfo.Name.IndexOf("emoji.txt") >= 0)
 {
-fileInfo2.Delete();
+fileInfo.Delete();
 }
 }
 }
@@ -255,47 +255,47 @@ this.config.htmlcreate_flg.Equals("0");
 // The insertion order is the same as in preview mode so that both outputs match.
 if (!"".Equals(this.siteConfig.access_txt1))
 {
-int num4 = dataHtml.ToLower().LastIndexOf("</body>");
-if (num4 > 0)
+int bodyIndex = dataHtml.ToLower().LastIndexOf("</body>");
+if (bodyIndex > 0)
 {
-string str7 = dataHtml.Substring(0, num4);
-string str8 = dataHtml.Substring(num4, dataHtml.Length - num4);
-string text10 = this.siteConfig.access_txt1;
-text10 = text10.Replace("%%RN%%", "\r\n");
-text10 = text10.Replace("<img", "<img border=0");
-dataHtml = str7 + text10 + "\r\n" + str8;
+string before = dataHtml.Substring(0, bodyIndex);
+string after = dataHtml.Substring(bodyIndex, dataHtml.Length - bodyIndex);
+string snippet = this.siteConfig.access_txt1;
+snippet = snippet.Replace("%%RN%%", "\r\n");
+snippet = snippet.Replace("<img", "<img border=0");
+dataHtml = before + snippet + "\r\n" + after;
 }
 }
 if (!"".Equals(this.siteConfig.google_analytics1_txt))
 {
-int num5 = dataHtml.ToLower().LastIndexOf("<html");
-if (num5 >= 0)
+int htmlIndex = dataHtml.ToLower().LastIndexOf("<html");
+if (htmlIndex >= 0)
 {
-string str9 = dataHtml.Substring(0, num5);
-string str10 = dataHtml.Substring(num5, dataHtml.Length - num5);
-string text11 = this.siteConfig.google_analytics1_txt;
-text11 = text11.Replace("%%RN%%", "\r\n");
-dataHtml = str9 + text11 + "\r\n" + str10;
+string before = dataHtml.Substring(0, htmlIndex);
+string after = dataHtml.Substring(htmlIndex, dataHtml.Length - htmlIndex);
+string snippet = this.siteConfig.google_analytics1_txt;
+snippet = snippet.Replace("%%RN%%", "\r\n");
+dataHtml = before + snippet + "\r\n" + after;
 }
 }
 if (!"".Equals(this.siteConfig.google_analytics2_txt))
 {
-int num6 = dataHtml.ToLower().LastIndexOf("</body>");
-if (num6 > 0)
+int bodyIndex = dataHtml.ToLower().LastIndexOf("</body>");
+if (bodyIndex > 0)
 {
-string str11 = dataHtml.Substring(0, num6);
-string str12 = dataHtml.Substring(num6, dataHtml.Length - num6);
-string text12 = this.siteConfig.google_analytics2_txt;
-text12 = text12.Replace("%%RN%%", "\r\n");
-dataHtml = str11 + text12 + "\r\n" + str12;
+string before = dataHtml.Substring(0, bodyIndex);
+string after = dataHtml.Substring(bodyIndex, dataHtml.Length - bodyIndex);
+string snippet = this.siteConfig.google_analytics2_txt;
+snippet = snippet.Replace("%%RN%%", "\r\n");
+dataHtml = before + snippet + "\r\n" + after;
 }
 }
-string text13 = this.siteConfig.cm_txt1;
-text13 = text13.Replace("%%RN%%", "\r\n");
-string text14 = this.siteConfig.cm_txt2;
-text14 = text14.Replace("%%RN%%", "\r\n");
-dataHtml = dataHtml.Replace("<%広告1%>", text13);
-dataHtml = dataHtml.Replace("<%広告2%>", text14);
+string ad1 = this.siteConfig.cm_txt1;
+ad1 = ad1.Replace("%%RN%%", "\r\n");
+string ad2 = this.siteConfig.cm_txt2;
+ad2 = ad2.Replace("%%RN%%", "\r\n");
+dataHtml = dataHtml.Replace("<%広告1%>", ad1);
+dataHtml = dataHtml.Replace("<%広告2%>", ad2);
 dataHtml = this.ConvertImage(mode, dataHtml, "<%image1%>", this.image1_txt, baseDir);
 dataHtml = this.ConvertImage(mode, dataHtml, "<%image2%>", this.image2_txt, baseDir);
 dataHtml = this.ConvertImage(mode, dataHtml, "<%image3%>", this.image3_txt, baseDir);
@@ -308,47 +308,47 @@ dataHtml = this.ConvertImage(mode, dataHtml, "<%image9%>", this.image9_txt, base
 dataHtml = this.ConvertImage(mode, dataHtml, "<%image10%>", this.image10_txt, baseDir);
 if (!"".Equals(this.config.GaibuPath10) && File.Exists(this.config.GaibuPath10) && !"".Equals(this.config.ZitenID))
 {
-string directoryName2 = Path.GetDirectoryName(this.config.GaibuPath10);
-dataHtml = this.zitenManager.translate(directoryName2 + "\\", this.config.ZitenID, dataHtml);
+string directoryName = Path.GetDirectoryName(this.config.GaibuPath10);
+dataHtml = this.zitenManager.translate(directoryName + "\\", this.config.ZitenID, dataHtml);
 }
-StreamWriter streamWriter4 = new StreamWriter(text9 + "\\" + fileName, false, Encoding.GetEncoding(932));
-streamWriter4.Write(dataHtml);
-streamWriter4.Close();
+StreamWriter streamWriter = new StreamWriter(hpDir + "\\" + fileName, false, Encoding.GetEncoding(932));
+streamWriter.Write(dataHtml);
+streamWriter.Close();
 }
-catch (Exception ex2)
+catch (Exception ex)
 {
-MessageBox.Show(ex2.Message);
+MessageBox.Show(ex.Message);
 }
 if (!"".Equals(this.topimage_txt.Text) && File.Exists(this.topimage_txt.Text))
 {
-string text15 = this.saveDir + "\\hp\\" + this.DirName + "\\image";
+string imageDir = this.saveDir + "\\hp\\" + this.DirName + "\\image";
 if (!this.config.SaveHPDir.Equals(""))
 {
-text15 = this.config.SaveHPDir + "\\" + this.DirName + "\\image";
+imageDir = this.config.SaveHPDir + "\\" + this.DirName + "\\image";
 }
-if (!Directory.Exists(text15))
+if (!Directory.Exists(imageDir))
 {
-Directory.CreateDirectory(text15);
+Directory.CreateDirectory(imageDir);
 }
 try
 {
-if (!File.Exists(text15 + "\\index.html"))
+if (!File.Exists(imageDir + "\\index.html"))
 {
-StreamWriter streamWriter5 = new StreamWriter(text15 + "\\index.html", false, Encoding.GetEncoding(932));
-streamWriter5.Write(" ");
-streamWriter5.Close();
+StreamWriter streamWriter = new StreamWriter(imageDir + "\\index.html", false, Encoding.GetEncoding(932));
+streamWriter.Write(" ");
+streamWriter.Close();
 }
 }
 catch (Exception)
 {
 }
-string[] array2 = this.topimage_txt.Text.Split(new char[]
+string[] pathParts = this.topimage_txt.Text.Split(new char[]
 {
 '\\', '/'
 });
-string text16 = array2[array2.Length - 1];
+string imageName = pathParts[pathParts.Length - 1];
 // Read whole before writing, so a file chosen from this image folder itself is kept.
-File.WriteAllBytes(text15 + "\\" + text16, File.ReadAllBytes(this.topimage_txt.Text));
+File.WriteAllBytes(imageDir + "\\" + imageName, File.ReadAllBytes(this.topimage_txt.Text));
 }
 }
 }
@@ -358,41 +358,41 @@ try
 {
 if (!"".Equals(textBox.Text))
 {
-string text = this.siteConfig.title;
+string title = this.siteConfig.title;
 Regex regex = new Regex("<.*?>", RegexOptions.Singleline);
-text = regex.Replace(text, "");
-string[] array = textBox.Text.Split(new char[]
+title = regex.Replace(title, "");
+string[] pathParts = textBox.Text.Split(new char[]
 {
 '\\', '/'
 });
-string str2 = array[array.Length - 1];
-string text2 = "";
+string imageName = pathParts[pathParts.Length - 1];
+string parentPath = "";
 if (!"".Equals(baseDir))
 {
 // Adds one "../" for each folder level of baseDir. For example, "a\b" gives "../../image/x.png",
 // so pages in subfolders reach the shared image folder at the root.
-string[] array2 = baseDir.Split(new char[]
+string[] dirParts = baseDir.Split(new char[]
 {
 '\\'
 });
-for (int i = 0; i < array2.Length; i++)
+for (int i = 0; i < dirParts.Length; i++)
 {
-text2 += "../";
+parentPath += "../";
 }
 }
 string newValue = string.Concat(new string[]
 {
 "<img src=\"",
-text2,
+parentPath,
 "image/",
-str2,
+imageName,
 "\" border=\"0\""
 });
 // The alt text is the site title with all markup stripped, added only when imgalt_flg is "1" and
 // the title is not empty after stripping.
-if (!"".Equals(text) && "1".Equals(this.config.imgalt_flg))
+if (!"".Equals(title) && "1".Equals(this.config.imgalt_flg))
 {
-newValue = newValue + " alt=\"" + text.Replace("\"", "&quot;") + "\"";
+newValue = newValue + " alt=\"" + title.Replace("\"", "&quot;") + "\"";
 }
 newValue += "><br>\r\n";
 if (File.Exists(textBox.Text))
@@ -403,20 +403,20 @@ else
 {
 if (mode == 1)
 {
-string text3 = this.saveDir + "\\hp\\" + this.DirName + "\\image\\" + str2;
+string hpImage = this.saveDir + "\\hp\\" + this.DirName + "\\image\\" + imageName;
 if (!this.config.SaveHPDir.Equals(""))
 {
-text3 = this.config.SaveHPDir + "\\" + this.DirName + "\\image\\" + str2;
+hpImage = this.config.SaveHPDir + "\\" + this.DirName + "\\image\\" + imageName;
 }
-if (File.Exists(text3))
+if (File.Exists(hpImage))
 {
 str = str.Replace(tag, newValue);
 }
 }
 else
 {
-string text4 = this.saveDir + "\\prev\\" + this.DirName + "\\image\\" + str2;
-if (File.Exists(text4))
+string prevImage = this.saveDir + "\\prev\\" + this.DirName + "\\image\\" + imageName;
+if (File.Exists(prevImage))
 {
 str = str.Replace(tag, newValue);
 }
@@ -444,28 +444,28 @@ try
 {
 if (!"".Equals(textBox.Text) && File.Exists(textBox.Text))
 {
-string text = "";
+string imageDir = "";
 if (mode == 1)
 {
-text = this.saveDir + "\\hp\\" + this.DirName + "\\image";
+imageDir = this.saveDir + "\\hp\\" + this.DirName + "\\image";
 if (!this.config.SaveHPDir.Equals(""))
 {
-text = this.config.SaveHPDir + "\\" + this.DirName + "\\image";
+imageDir = this.config.SaveHPDir + "\\" + this.DirName + "\\image";
 }
 }
 else
 {
-text = this.saveDir + "\\prev\\" + this.DirName + "\\image";
+imageDir = this.saveDir + "\\prev\\" + this.DirName + "\\image";
 }
-if (!Directory.Exists(text))
+if (!Directory.Exists(imageDir))
 {
-Directory.CreateDirectory(text);
+Directory.CreateDirectory(imageDir);
 }
 try
 {
-if (!File.Exists(text + "\\index.html"))
+if (!File.Exists(imageDir + "\\index.html"))
 {
-StreamWriter streamWriter = new StreamWriter(text + "\\index.html", false, Encoding.GetEncoding(932));
+StreamWriter streamWriter = new StreamWriter(imageDir + "\\index.html", false, Encoding.GetEncoding(932));
 streamWriter.Write(" ");
 streamWriter.Close();
 }
@@ -473,13 +473,13 @@ streamWriter.Close();
 catch (Exception)
 {
 }
-string[] array = textBox.Text.Split(new char[]
+string[] pathParts = textBox.Text.Split(new char[]
 {
 '\\', '/'
 });
-string text2 = array[array.Length - 1];
+string imageName = pathParts[pathParts.Length - 1];
 // Read whole before writing, so a file chosen from this image folder itself is kept.
-File.WriteAllBytes(text + "\\" + text2, File.ReadAllBytes(textBox.Text));
+File.WriteAllBytes(imageDir + "\\" + imageName, File.ReadAllBytes(textBox.Text));
 }
 }
 catch (Exception)
@@ -499,8 +499,8 @@ if (this.colorDialog1.ShowDialog() == DialogResult.OK)
 Color color = this.colorDialog1.Color;
 this.panel7.BackColor = color;
 // Formats the colour as an HTML hex value. For example, R=255, G=128, B=0 gives "#FF8000".
-string text = string.Format("#{0:X2}{1:X2}{2:X2}", color.R, color.G, color.B);
-this.top_mark_txt_color.Text = text;
+string colorName = string.Format("#{0:X2}{1:X2}{2:X2}", color.R, color.G, color.B);
+this.top_mark_txt_color.Text = colorName;
 }
 }
 private void button16_Click(object sender, EventArgs e)
@@ -510,8 +510,8 @@ if (this.colorDialog1.ShowDialog() == DialogResult.OK)
 {
 Color color = this.colorDialog1.Color;
 this.panel8.BackColor = color;
-string text = string.Format("#{0:X2}{1:X2}{2:X2}", color.R, color.G, color.B);
-this.top_mark_bak_color.Text = text;
+string colorName = string.Format("#{0:X2}{1:X2}{2:X2}", color.R, color.G, color.B);
+this.top_mark_bak_color.Text = colorName;
 }
 }
 private void button1_Click(object sender, EventArgs e)
@@ -541,12 +541,12 @@ this.topimage_txt.Text = "";
 }
 private void バージョン情報ToolStripMenuItem2_Click_1(object sender, EventArgs e)
 {
-FTPForm fTPForm = new FTPForm();
-fTPForm.StartPosition = FormStartPosition.CenterScreen;
-fTPForm.setForm1(this);
-fTPForm.SetDirName(this.DirName);
-fTPForm.ShowDialog(this);
-fTPForm.Dispose();
+FTPForm ftpForm = new FTPForm();
+ftpForm.StartPosition = FormStartPosition.CenterScreen;
+ftpForm.setForm1(this);
+ftpForm.SetDirName(this.DirName);
+ftpForm.ShowDialog(this);
+ftpForm.Dispose();
 }
 private void button17_Click(object sender, EventArgs e)
 {
@@ -729,16 +729,16 @@ return;
 }
 try
 {
-string[] array = this.colors[selectedIndex - 1].Split(new char[]
+string[] presetColors = this.colors[selectedIndex - 1].Split(new char[]
 {
 '|'
 });
-this.textBox6.Text = array[1];
-this.textBox7.Text = array[2];
-this.textBox8.Text = array[3];
-this.textBox9.Text = array[4];
-this.textBox10.Text = array[5];
-this.textBox11.Text = array[6];
+this.textBox6.Text = presetColors[1];
+this.textBox7.Text = presetColors[2];
+this.textBox8.Text = presetColors[3];
+this.textBox9.Text = presetColors[4];
+this.textBox10.Text = presetColors[5];
+this.textBox11.Text = presetColors[6];
 // An empty colour shows as white. An invalid hex value makes FromHtml throw, and the catch then
 // skips the preview refresh.
 if ("".Equals(this.textBox6.Text))
@@ -868,8 +868,8 @@ openFileDialog.InitialDirectory = ".\\";
 }
 if (openFileDialog.ShowDialog() == DialogResult.OK)
 {
-string text = openFileDialog.FileName.ToLower();
-if (!"".Equals(text) && text.IndexOf(".gif") == -1 && text.IndexOf(".jpg") == -1 && text.IndexOf(".jpeg") == -1 && text.IndexOf(".png") == -1)
+string lowerName = openFileDialog.FileName.ToLower();
+if (!"".Equals(lowerName) && lowerName.IndexOf(".gif") == -1 && lowerName.IndexOf(".jpg") == -1 && lowerName.IndexOf(".jpeg") == -1 && lowerName.IndexOf(".png") == -1)
 {
 MessageBox.Show("画像ファイルを選択して下さい。", "確認");
 return;
@@ -877,18 +877,18 @@ return;
 textBox.Text = openFileDialog.FileName;
 try
 {
-string[] array = openFileDialog.FileName.Split(new char[]
+string[] pathParts = openFileDialog.FileName.Split(new char[]
 {
 '\\', '/'
 });
-string text2 = "";
+string folder = "";
 // Rebuilds the folder part of the path with a trailing backslash. For example, C:\pics\a.png gives
 // "C:\pics\".
-for (int i = 0; i < array.Length - 1; i++)
+for (int i = 0; i < pathParts.Length - 1; i++)
 {
-text2 = text2 + array[i] + "\\";
+folder = folder + pathParts[i] + "\\";
 }
-this.siteConfig.app_path = text2;
+this.siteConfig.app_path = folder;
 this.siteConfig.Save(this.DirName);
 try
 {

@@ -123,8 +123,8 @@ namespace WebBrowser
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "TagForm";
             this.Text = "タグ一覧";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
-            this.Load += new System.EventHandler(this.SiteForm_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.TagForm_FormClosing);
+            this.Load += new System.EventHandler(this.TagForm_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             this.menuStrip1.ResumeLayout(false);

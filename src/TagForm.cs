@@ -94,11 +94,11 @@ namespace WebBrowser
         /// <summary>
         /// フォームの終了を処理
         /// </summary>
-        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        private void TagForm_FormClosing(object sender, FormClosingEventArgs e)
         {
 
         }
-        private void SiteForm_Load(object sender, EventArgs e)
+        private void TagForm_Load(object sender, EventArgs e)
         {
             this.textBox1.Text = str;
             textBox1.Focus();

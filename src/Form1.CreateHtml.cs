@@ -539,7 +539,7 @@ private void button10_Click(object sender, EventArgs e)
 this.sound.Play(7);
 this.topimage_txt.Text = "";
 }
-private void バージョン情報ToolStripMenuItem2_Click_1(object sender, EventArgs e)
+private void fTP転送ToolStripMenuItem_Click(object sender, EventArgs e)
 {
 FTPForm ftpForm = new FTPForm();
 ftpForm.StartPosition = FormStartPosition.CenterScreen;
@@ -664,14 +664,14 @@ htmlTempForm.ShowDialog(this);
 htmlTempForm.Dispose();
 this.Preview();
 }
-private void よくある質問ToolStripMenuItem_Click(object sender, EventArgs e)
+private void 外部ツール設定ToolStripMenuItem_Click(object sender, EventArgs e)
 {
 EmojiForm emojiForm = new EmojiForm();
 emojiForm.StartPosition = FormStartPosition.CenterScreen;
 emojiForm.ShowDialog(this);
 emojiForm.Dispose();
 }
-private void バージョン情報ToolStripMenuItem4_Click(object sender, EventArgs e)
+private void i絵文字ToolStripMenuItem_Click(object sender, EventArgs e)
 {
 // If the emoji tool path is not set, the settings dialog opens instead. If an iEmoji process is
 // already running, its window is brought forward rather than starting a second copy.
@@ -795,7 +795,7 @@ catch (Exception)
 {
 }
 }
-private void よくある質問ToolStripMenuItem1_Click(object sender, EventArgs e)
+private void 環境設定ToolStripMenuItem_Click(object sender, EventArgs e)
 {
 SettingForm settingForm = new SettingForm();
 settingForm.StartPosition = FormStartPosition.CenterScreen;

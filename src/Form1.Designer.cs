@@ -35,13 +35,13 @@ namespace WebBrowser
             this.パラメータファイルフォルダ掃除ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ホームページToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.設定ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.よくある質問ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.よくある質問ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.環境設定ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.外部ツール設定ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.音設定ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.バージョン情報ToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.fTP転送ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ツールToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ｆＦＦＴＰToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.バージョン情報ToolStripMenuItem4 = new System.Windows.Forms.ToolStripMenuItem();
+            this.i絵文字ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ナナコブラウザToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ナナコリンクToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ナナコバナーToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -341,24 +341,24 @@ namespace WebBrowser
             // 設定ToolStripMenuItem
             // 
             this.設定ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.よくある質問ToolStripMenuItem1,
-            this.よくある質問ToolStripMenuItem,
+            this.環境設定ToolStripMenuItem,
+            this.外部ツール設定ToolStripMenuItem,
             this.音設定ToolStripMenuItem,
-            this.バージョン情報ToolStripMenuItem2});
+            this.fTP転送ToolStripMenuItem});
             this.設定ToolStripMenuItem.Name = "設定ToolStripMenuItem";
             this.設定ToolStripMenuItem.Text = "設定";
             // 
-            // よくある質問ToolStripMenuItem1
+            // 環境設定ToolStripMenuItem
             // 
-            this.よくある質問ToolStripMenuItem1.Name = "よくある質問ToolStripMenuItem1";
-            this.よくある質問ToolStripMenuItem1.Text = "環境設定";
-            this.よくある質問ToolStripMenuItem1.Click += new System.EventHandler(this.よくある質問ToolStripMenuItem1_Click);
+            this.環境設定ToolStripMenuItem.Name = "環境設定ToolStripMenuItem";
+            this.環境設定ToolStripMenuItem.Text = "環境設定";
+            this.環境設定ToolStripMenuItem.Click += new System.EventHandler(this.環境設定ToolStripMenuItem_Click);
             // 
-            // よくある質問ToolStripMenuItem
+            // 外部ツール設定ToolStripMenuItem
             // 
-            this.よくある質問ToolStripMenuItem.Name = "よくある質問ToolStripMenuItem";
-            this.よくある質問ToolStripMenuItem.Text = "外部ツール設定";
-            this.よくある質問ToolStripMenuItem.Click += new System.EventHandler(this.よくある質問ToolStripMenuItem_Click);
+            this.外部ツール設定ToolStripMenuItem.Name = "外部ツール設定ToolStripMenuItem";
+            this.外部ツール設定ToolStripMenuItem.Text = "外部ツール設定";
+            this.外部ツール設定ToolStripMenuItem.Click += new System.EventHandler(this.外部ツール設定ToolStripMenuItem_Click);
             // 
             // 音設定ToolStripMenuItem
             // 
@@ -366,17 +366,17 @@ namespace WebBrowser
             this.音設定ToolStripMenuItem.Text = "音設定";
             this.音設定ToolStripMenuItem.Click += new System.EventHandler(this.音設定ToolStripMenuItem_Click);
             // 
-            // バージョン情報ToolStripMenuItem2
+            // fTP転送ToolStripMenuItem
             // 
-            this.バージョン情報ToolStripMenuItem2.Name = "バージョン情報ToolStripMenuItem2";
-            this.バージョン情報ToolStripMenuItem2.Text = "FTP転送";
-            this.バージョン情報ToolStripMenuItem2.Click += new System.EventHandler(this.バージョン情報ToolStripMenuItem2_Click_1);
+            this.fTP転送ToolStripMenuItem.Name = "fTP転送ToolStripMenuItem";
+            this.fTP転送ToolStripMenuItem.Text = "FTP転送";
+            this.fTP転送ToolStripMenuItem.Click += new System.EventHandler(this.fTP転送ToolStripMenuItem_Click);
             // 
             // ツールToolStripMenuItem
             // 
             this.ツールToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.ｆＦＦＴＰToolStripMenuItem,
-            this.バージョン情報ToolStripMenuItem4,
+            this.i絵文字ToolStripMenuItem,
             this.ナナコブラウザToolStripMenuItem,
             this.ナナコリンクToolStripMenuItem,
             this.ナナコバナーToolStripMenuItem,
@@ -396,12 +396,12 @@ namespace WebBrowser
             this.ｆＦＦＴＰToolStripMenuItem.Text = "ＦＦＦＴＰ";
             this.ｆＦＦＴＰToolStripMenuItem.Click += new System.EventHandler(this.ｆＦＦＴＰToolStripMenuItem_Click);
             // 
-            // バージョン情報ToolStripMenuItem4
+            // i絵文字ToolStripMenuItem
             // 
-            this.バージョン情報ToolStripMenuItem4.Name = "バージョン情報ToolStripMenuItem4";
-            this.バージョン情報ToolStripMenuItem4.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F2)));
-            this.バージョン情報ToolStripMenuItem4.Text = "i絵文字";
-            this.バージョン情報ToolStripMenuItem4.Click += new System.EventHandler(this.バージョン情報ToolStripMenuItem4_Click);
+            this.i絵文字ToolStripMenuItem.Name = "i絵文字ToolStripMenuItem";
+            this.i絵文字ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F2)));
+            this.i絵文字ToolStripMenuItem.Text = "i絵文字";
+            this.i絵文字ToolStripMenuItem.Click += new System.EventHandler(this.i絵文字ToolStripMenuItem_Click);
             // 
             // ナナコブラウザToolStripMenuItem
             // 
@@ -2808,13 +2808,13 @@ namespace WebBrowser
         private System.Windows.Forms.ToolStripMenuItem パラメータファイルフォルダ掃除ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ホームページToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 設定ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem よくある質問ToolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem よくある質問ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 環境設定ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 外部ツール設定ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 音設定ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem バージョン情報ToolStripMenuItem2;
+        private System.Windows.Forms.ToolStripMenuItem fTP転送ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ツールToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ｆＦＦＴＰToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem バージョン情報ToolStripMenuItem4;
+        private System.Windows.Forms.ToolStripMenuItem i絵文字ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ナナコブラウザToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ナナコリンクToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ナナコバナーToolStripMenuItem;

@@ -24,7 +24,7 @@ namespace WebBrowser {
                 byte from = byts[i], til = byts[i + 1];
                 // Every recognised escape maps to code page 50220; the length checks keep the
                 // lookahead inside the array.
-                if (from == (byte)0x1b) {
+                if (from == 0x1b) {
                     if (til >= 0x80) return Encoding.ASCII; // determined ASCII
                     if ((j - 2 > i) && til == 0x24 && byts[i + 2] == 0x40) return Encoding.GetEncoding(50220); // JIS C 6226-1978
                     if ((j - 2 > i) && til == 0x24 && byts[i + 2] == 0x42) return Encoding.GetEncoding(50220); // JIS X 0208-1983
@@ -56,7 +56,7 @@ namespace WebBrowser {
                     c = c + 2;
                     i++;
                 }
-                else if (j - 2 > i && from == (byte)0x8f && (0xa1 <= til && til <= 0xfe) && (0xa1 <= byts[i + 2] && byts[i + 2] <= 0xfe)) {
+                else if (j - 2 > i && from == 0x8f && (0xa1 <= til && til <= 0xfe) && (0xa1 <= byts[i + 2] && byts[i + 2] <= 0xfe)) {
                     c = c + 3;
                     i = i + 2;
                 }

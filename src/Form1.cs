@@ -898,9 +898,9 @@ namespace WebBrowser
                     {
                         if (this.ActiveControl is TextBox)
                         {
-                            TextBox textBox1 = (TextBox)this.ActiveControl;
-                            textBox1.SelectionStart = 0;
-                            textBox1.SelectionLength = textBox1.Text.Length;
+                            TextBox textBox = (TextBox)this.ActiveControl;
+                            textBox.SelectionStart = 0;
+                            textBox.SelectionLength = textBox.Text.Length;
                             return true;
                         }
                         break;
@@ -1074,8 +1074,8 @@ namespace WebBrowser
             // because nothing here copies the files before deleting them.
             if (MessageBox.Show("パラメータファイル・フォルダ掃除の掃除を行います。\r\n\r\n必ず、バックアップをとってから行って下さい。\r\n\r\n実行しますか？", "確認", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
             {
-                // Any failure ends the cleanup partway through and is swallowed without a message.
-                // Folders already deleted stay deleted, and the completion message is skipped.
+                // Any failure ends the cleanup partway through and is shown as a message. Folders
+                // already deleted stay deleted, and the completion message is skipped.
                 try
                 {
                     // Each site keeps folders under hp and prev, named by the site's key in
@@ -1094,8 +1094,7 @@ namespace WebBrowser
                             object obj = mySite.siteHashTable[userName];
                             if (obj == null)
                             {
-                                string userName2 = System.IO.Path.GetFileName(files[i]);
-                                if (!"i".Equals(userName2))
+                                if (!"i".Equals(userName))
                                 {
                                     System.IO.Directory.Delete(files[i], true);
                                 }
@@ -1113,8 +1112,7 @@ namespace WebBrowser
                             object obj = mySite.siteHashTable[userName];
                             if (obj == null)
                             {
-                                string userName2 = System.IO.Path.GetFileName(files[i]);
-                                if (!"i".Equals(userName2))
+                                if (!"i".Equals(userName))
                                 {
                                     System.IO.Directory.Delete(files[i], true);
                                 }

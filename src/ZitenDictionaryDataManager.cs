@@ -117,8 +117,6 @@ namespace WebBrowser
 				ArrayList RowList = new ArrayList();
 
 				// 普通の辞書データを作成
-				ArrayList list = new ArrayList();
-				string[] sArray = (string[])list.ToArray(typeof(string));
 
 				if(stDataArray != null)
 				{
@@ -193,14 +191,14 @@ namespace WebBrowser
 
 					// Priority key is the source length followed by seven zeros, e.g. length 3
 					// gives 30000000, so longer phrases sort higher and are replaced first.
-					string wave = bef.Length + "0000000";
+					string priorityKey = bef.Length + "0000000";
 
 					// 先頭に並んでいる数値データがかぶらないかチェック。
 					try
 					{
 						// A source length of 215 or more overflows Int32 here; the entry is then
 						// skipped by the empty catch and never applied.
-						int num = Convert.ToInt32(wave);
+						int num = Convert.ToInt32(priorityKey);
 						for(int j= 0; j<1000000; j++)
 						{
 							// かぶり発見。
